@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace CyvaBex
+{
+    /// <summary>
+    /// Subclass with no behaviour of its own, giving a platform renderer a type to target.
+    /// </summary>
+    public class ColoredTableView : TableView
+    {
+        public ColoredTableView()
+        {
+
+        }
+    }
+}

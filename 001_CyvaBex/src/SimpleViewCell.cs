@@ -1,0 +1,30 @@
+using System;
+using Xamarin.Forms;
+
+namespace CyvaBex
+{
+    public class SimpleViewCell : ViewCell
+    {
+        
+
+        /// <summary>
+        /// Registered with a string type and an empty default; the getter parses that string as a
+        /// bool.
+        /// </summary>
+        public static readonly BindableProperty ShowsDisclosureProperty =
+            BindableProperty.Create(
+                propertyName: "ShowsDisclosure",
+                returnType: typeof(string),
+                declaringType: typeof(bool),
+                defaultValue: "",
+                defaultBindingMode: BindingMode.TwoWay);
+
+        public bool ShowsDisclosure
+        {
+            // Boolean.Parse accepts only "true" or "false" ignoring case, so the empty default
+            // throws.
+            get { return Boolean.Parse((String)GetValue(ShowsDisclosureProperty)); }
+            set { SetValue(ShowsDisclosureProperty, value); }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using Android.Widget;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Android.Content.Res;
+using CyvaBex.Droid;
+using Android.Views;
+using Android.Locations;
+using Android.Runtime;
+
+namespace CyvaBex.Droid
+{
+	public  class SegmentedControlRenderer : ViewRenderer<SegmentedControl, RadioGroup>
+	{
+		protected override void OnElementChanged(ElementChangedEventArgs<SegmentedControl> e)
+		{
+			base.OnElementChanged(e);
+
+			LayoutInflater inflater = Context.GetSystemService(global::Android.Content.Context.LayoutInflaterService) as LayoutInflater;
+
+			RadioGroup ring = new RadioGroup(Context);
+			ring.Orientation = global::Android.Widget.Orientation.Horizontal;
+			// Copies the checked button's text back to SelectedValue; -1 means nothing is checked.
+			ring.CheckedChange += (sender, eventArgs) =>
+			{
+				RadioGroup rb = (RadioGroup)sender;
+				if (rb.CheckedRadioButtonId != -1)
+				{
+					int id = rb.CheckedRadioButtonId;
+					Android.Views.View radioButton = rb.FindViewById(id);
+					int radioId = rb.IndexOfChild(radioButton);
+					var text = (rb.GetChildAt(radioId) as Android.Widget.RadioButton).Text;
+					e.NewElement.SelectedValue = text;
+
+				}
+			};
+
+			// Stays 0 when no option matches SelectedValue, so the first option gets checked.
+			int checkedId = 0;
+			for (int i = 0; i < e.NewElement.Children.Count; i++)
+			{
+				SegmentedControlOption child = e.NewElement.Children[i];
+
+				SegmentedControlButton radioButton = (SegmentedControlButton)inflater.Inflate(2131427413, null);
+				radioButton.Text = child.Text;
+
+				
+				if(child.Text == Element.SelectedValue)
+				{
+					checkedId = i;
+				}
+
+				// Only the first and last buttons get their own backgrounds; a single option
+				// counts as first.
+				if (i == 0)
+				{
+					radioButton.SetBackgroundResource(2131165448);
+				}
+				else if (i == (e.NewElement.Children.Count - 1))
+				{
+					radioButton.SetBackgroundResource(2131165449);
+				}
+				ring.AddView(radioButton);
+			}
+
+			// Checking fires CheckedChange, which writes the chosen text back to the element.
+			ring.Check(ring.GetChildAt(checkedId).Id);
+
+			SetNativeControl(ring);
+		}
+	}
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Runtime.Versioning;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using drameTia.Droid;
+using drameTia.Droid.Core;
+using Android.Content;
+using Android.Widget;
+using Android.Views;
+using Android.Text;
+
+namespace drameTia.Droid
+{
+	public class MMToolbarRenderer : ViewRenderer<MMToolbar, drameTia.Droid.Core.MMToolbar>
+	{
+		public MMToolbarRenderer() {}
+
+		/// <summary>
+		/// Creates the native toolbar once, then attaches it to each new Forms element through an
+		/// inverse adapter.
+		/// </summary>
+		protected override void OnElementChanged(ElementChangedEventArgs<MMToolbar> e)
+		{
+			base.OnElementChanged(e);
+			var li = (Android.Views.LayoutInflater)Context.GetSystemService("layout_inflater");
+
+
+			// The native view is inflated only on the first element change; later element changes
+			// reuse the same Control.
+			if (Control == null)
+			{
+				
+				drameTia.Droid.Core.MMToolbar vi = (drameTia.Droid.Core.MMToolbar)li.Inflate(Resource.Layout.mm_tool_bar, null, false);
+
+				SetNativeControl(vi);
+			}
+
+			if (e.NewElement != null)
+			{
+				var tb = e.NewElement;
+				// Wraps the native control for shared code. If MMSpeechEdit.ConnectToolbar ran
+				// before this point, the listener it left behind is now notified.
+				tb.ToolbarAdapter = (IMMToolbar)new MMToolbarAdapterInverse(Control);
+				if(tb.Listener != null){
+					tb.Listener.NewNativeControl(tb);
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Exposes the native toolbar through the shared IMMToolbar interface. The parameterless
+	/// constructor leaves the native toolbar null, so every member throws until NativeToolbar is
+	/// set.
+	/// </summary>
+	public class MMToolbarAdapterInverse : IMMToolbar
+	{
+		private drameTia.Droid.Core.MMToolbar ntb;
+
+
+		public MMToolbarAdapterInverse(){
+
+
+		}
+		public MMToolbarAdapterInverse(drameTia.Droid.Core.MMToolbar tb){
+			this.NativeToolbar = tb;
+		}
+
+		public bool MiniMode{
+			get {
+				return ntb.MiniMode;
+			}
+			set {
+				ntb.MiniMode = value;
+			}
+		}
+
+		public bool MiniShowsLeft {
+			get {
+				return ntb.MiniShowsLeft;
+			}
+			set {
+				ntb.MiniShowsLeft = value;
+			}
+		}
+
+		public bool ShowPredictiveTyping {
+			get {
+				return ntb.ShowPredictiveTyping;
+			}
+			set {
+				ntb.ShowPredictiveTyping = value;
+			}
+		}
+			
+
+		public void NewPrediction(string[] words)
+		{
+			ntb.NewPrediction(words);
+		}
+			
+
+		public drameTia.Droid.Core.MMToolbar NativeToolbar{
+			get {
+				return ntb;
+			}
+			set {
+				ntb = value;
+			}
+		}
+
+		public IMMToolbarProtocol Delegate{
+			get {
+				// This getter only works when the delegate was set through this adapter; otherwise
+				// the cast fails, or throws on null.
+				MMToolbarProtocolAdapter PHDA = (MMToolbarProtocolAdapter)(object)ntb.Delegate;
+				return PHDA.mListener;
+			}
+			set {
+
+				MMToolbarProtocolAdapter PHDA = new MMToolbarProtocolAdapter(value);
+				ntb.Delegate = PHDA;
+			}
+		}
+	}
+}
