@@ -3,56 +3,6 @@ using System;
 namespace CyvaBex
 {
 	/// <summary>
-	/// Background mode
-	/// </summary>
-	public enum BackgroundMode
-	{
-		/// <summary>
-		/// Continue recording if possible.
-		/// </summary>
-		ContinueRecording,
-
-		/// <summary>
-		/// Stop recording.
-		/// </summary>
-		StopRecording
-	}
-
-	/// <summary>
-	/// Recording mode.
-	/// </summary>
-	public enum RecordingMode
-	{
-		/// <summary>
-		/// Manual.
-		/// </summary>
-		Manual,
-
-		/// <summary>
-		/// Speech mike.
-		/// </summary>
-		SpeechMike,
-
-		/// <summary>
-		/// Mobile.
-		/// </summary>
-		Mobile,
-
-		/// <summary>
-		/// HandsFree.
-		/// </summary>
-		HandsFree,
-
-		/// <summary>
-		/// Motion.
-		/// </summary>
-		Motion
-	}
-}
-
-namespace CyvaBex
-{
-	/// <summary>
 	/// Audio meter table
 	/// </summary>
 	public class AudioMeterTable

@@ -91,9 +91,7 @@ namespace CyvaBex
 				return AppSettings.GetValueOrDefault(userkey, value);
 			}
 			int oldValue = AppSettings.GetValueOrDefault(key, value);
-			// This passes the already suffixed key, and the setter appends the AuthorId again, so
-			// the stored key carries the id twice; reads look at the single suffix.
-			AddOrUpdateUserSpecificValue (userkey, oldValue);
+			AddOrUpdateUserSpecificValue (key, oldValue);
 			if (AppSettings.Contains (key)) {
 				AppSettings.Remove (key);
 			}
@@ -117,7 +115,7 @@ namespace CyvaBex
 				return AppSettings.GetValueOrDefault(userkey, value);
 			}
 			Boolean oldValue = AppSettings.GetValueOrDefault(key, value);
-			AddOrUpdateUserSpecificValue (userkey, oldValue);
+			AddOrUpdateUserSpecificValue (key, oldValue);
 			if (AppSettings.Contains (key)) {
 				AppSettings.Remove (key);
 			}
@@ -141,7 +139,7 @@ namespace CyvaBex
 		public BackgroundMode BackgroundMode {
 			get {
 				// Stored as an int, so a value outside the enum's range still casts without error.
-				return (BackgroundMode)GetUserSpecificValueOrDefault (BackgroundModeKey, (int)BackgroundMode.ContinueRecording);
+				return (BackgroundMode)GetUserSpecificValueOrDefault (BackgroundModeKey, (int)BackgroundMode.TimeLimitedBackground);
 			} set {
 				AddOrUpdateUserSpecificValue(BackgroundModeKey, (int)value);
 			}
@@ -152,7 +150,7 @@ namespace CyvaBex
 		/// </summary>
 		public RecordingMode RecordingMode {
 			get {
-				return (RecordingMode)GetUserSpecificValueOrDefault (RecordingModeKey, (int)RecordingMode.SpeechMike);
+				return (RecordingMode)GetUserSpecificValueOrDefault (RecordingModeKey, (int)RecordingMode.HoldToTalk);
 			} set {
 				AddOrUpdateUserSpecificValue(RecordingModeKey, (int)value);
 			}

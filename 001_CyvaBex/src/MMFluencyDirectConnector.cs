@@ -876,6 +876,28 @@ namespace CyvaBex
             _drameTia.LogMessage("MMFluencyDirectConnector: ARS RecordingDeviceSelectionRequest (tag=" + tag + ")");
         }
 
+        /// <summary>
+        /// The desktop answers RequestConfiguration with its list of button configurations. The
+        /// primary one drives the record button, the others become M1 to M4 in their order.
+        /// </summary>
+        public void ResponseToConfigurationRequest(string json, string tag)
+        {
+            _drameTia.LogMessage("MMFluencyDirectConnector: ARS ResponseToConfigurationRequest (tag=" + tag + ")");
+
+            Config = JsonConvert.DeserializeObject<List<FDConfig>>(json) ?? new List<FDConfig>();
+            RecordConfig = Config.Find(c => c.IsPrimary);
+            List<FDConfig> buttons = Config.FindAll(c => !c.IsPrimary);
+            M1 = buttons.Count > 0 ? buttons[0] : null;
+            M2 = buttons.Count > 1 ? buttons[1] : null;
+            M3 = buttons.Count > 2 ? buttons[2] : null;
+            M4 = buttons.Count > 3 ? buttons[3] : null;
+
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                FDSupportsToolbar = buttons.Count > 0;
+            });
+        }
+
         public void ResponseToRecordingTriggersRequest(string json, string tag)
         {
             _drameTia.LogMessage("MMFluencyDirectConnector: ARS ResponseToRecordingTriggersRequest (tag=" + tag + ")");

@@ -60,7 +60,7 @@ namespace CyvaBex
             var drametia = DependencyService.Get<IDrameTia>();
             var serverConn = DependencyService.Get<IMMServerConnection>();
 
-            string password = _crypto.Atadtpyrced(account.EncryptedPassword);
+            string password = _crypto.DecryptData(account.EncryptedPassword);
             serverConn.Configure(account.ServerUrl, account.LoginName, password, account.Location);
 
             var author = DependencyService.Get<IMMAuthor>().GetAuthorForFDUser(serverConn, account.LoginName, account.Location);
@@ -112,7 +112,7 @@ namespace CyvaBex
         /// These fields are initialised with the instance, before any method runs, even though they
         /// are declared below the members that use them.
         /// </summary>
-        private MMotpyrc _crypto = DependencyService.Get<MMotpyrc>();
+        private MMCrypto _crypto = DependencyService.Get<MMCrypto>();
         private readonly Acr.UserDialogs.IUserDialogs _dialogService = Acr.UserDialogs.UserDialogs.Instance;
 
         public void EmailSupport()

@@ -514,7 +514,7 @@ namespace CyvaBex.ViewModels
             if (IsRecording == true)
             {
                 _drameTia.LogMessage("RecordingViewModel Stopping recording");
-                if (FDConfiguration.Current.BackgroundMode == BackgroundMode.StopRecording)
+                if (FDConfiguration.Current.BackgroundMode == BackgroundMode.NoBackground)
                 {
                     StopRecording(false);
                     IsRecording = false;
