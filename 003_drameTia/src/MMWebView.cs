@@ -6,11 +6,10 @@ namespace drameTia
     public class MMWebView : WebView, IMMEditorAccess, IMMEditingCommandsDelegate, IMMTextContextProvider
     {
         /// <summary>
-        /// The property is registered under the name "BackgroundColor" with string type. Anything
-        /// that looks the property up by that name reaches this one.
+        /// The property is registered under the name "TEEditVariable" with string type.
         /// </summary>
         public static readonly BindableProperty TEEditVariableProperty =
-            BindableProperty.Create("BackgroundColor", typeof(string), typeof(MMWebView), null, BindingMode.OneWay);
+            BindableProperty.Create("TEEditVariable", typeof(string), typeof(MMWebView), null, BindingMode.OneWay);
 
         /// <summary>
         /// Stays null until a platform renderer assigns EditorAccess. Every member except
