@@ -5,20 +5,6 @@ using Java.Interop;
 namespace drameTia.Droid.Core
 {
     /// <summary>
-    /// This interface has callbacks for the events related to the InteractiveRecognizer.
-    /// </summary>
-    public interface IMMInteractiveRecognizerProtocol : IJavaObject
-    {
-        void GotNewSessionId(string p0);
-        void RecognizerConnecting(RecognizerConnecting p0);
-        void RecognizerDisconnecting(RecognizerDisConnecting p0);
-        void RecognizerIsLost(RecognizerLostEvents p0);
-        void RecognizerIsReady(RecognizerConnectionEvents p0);
-        void RecognizerResult(RecognizerResult p0, string p1, MMResultObject p2, string p3, string p4);
-        void RecognizerState(RecognizerState p0);
-    }
-
-    /// <summary>
     /// Wraps a Java object that implements the Java interface named here, so managed code can call
     /// it through IMMInteractiveRecognizerProtocol. DoNotGenerateAcw means no Java-side wrapper
     /// class is generated for this type, so the named Java type must already exist.

@@ -5,15 +5,6 @@ using Java.Interop;
 namespace drameTia.Droid.Core
 {
     /// <summary>
-    /// This interface has callbacks for the notification about the hotword being detected and for the hotword status.
-    /// </summary>
-    public interface IMMInteractiveWakewordProtocol : IJavaObject
-    {
-        void WakeWordResultInfo(MMWakeWordResult p0);
-        void WakeWordStatus(WakeWordStatus p0);
-    }
-
-    /// <summary>
     /// Wraps a Java object that implements the wake-word interface named here, so managed code can
     /// call it through IMMInteractiveWakewordProtocol. Reference ownership follows the same rules
     /// as the recognizer invoker.

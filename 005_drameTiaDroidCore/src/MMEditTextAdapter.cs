@@ -10,7 +10,7 @@ namespace drameTia.Droid.Core
     /// must therefore ship with the app, and every member here forwards to it.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("com/welrevan/mobile/MMEditTextAdapter", DoNotGenerateAcw=true)]
-    public class MMEditTextAdapter : global::Java.Lang.Object, global::drameTia.Droid.Core.IMMEditScroll, global::drameTia.Droid.Core.IMMEditorAccess, global::drameTia.Droid.Core.IMMEditingCommandsDelegate, global::drameTia.Droid.Core.IMMTextContextProvider, global::drameTia.Droid.Core.IMMTextInput
+    public unsafe class MMEditTextAdapter : global::Java.Lang.Object, global::drameTia.Droid.Core.IMMEditScroll, global::drameTia.Droid.Core.IMMEditorAccess, global::drameTia.Droid.Core.IMMEditingCommandsDelegate, global::drameTia.Droid.Core.IMMTextContextProvider, global::drameTia.Droid.Core.IMMTextInput
     {
         /// <summary>
         /// Looks up the Java class by name once and caches method and field IDs keyed by the

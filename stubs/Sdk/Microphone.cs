@@ -1,0 +1,181 @@
+// Stand-in for the phone's microphone as the SDK's Java library (com/welrevan/mobile/...) records
+// from it. A device, so plain: it plays the WAV file named in the "microphone" section of
+// sdk-data.json (16-bit PCM, mono) in a loop at real-time pace, driven by a System.Threading
+// timer, and hands each chunk with its level in dB to the producers that record.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Text.Json;
+
+namespace JavaSdk
+{
+    static class Microphone
+    {
+        static readonly object sync = new object();
+        static readonly List<MMAudioProducer> recorders = new List<MMAudioProducer>();
+        static System.Threading.Timer timer;
+        static Stopwatch clock;
+        static long samplesDelivered;
+        static int position;
+        static short[] samples;
+        static int sampleRate;
+
+        // The quietest level the meter reports, from the data file.
+        public static float FloorDb
+        {
+            get { return SdkData.Section("microphone").GetProperty("floorDb").GetSingle(); }
+        }
+
+        public static int SampleRate
+        {
+            get
+            {
+                lock (sync)
+                {
+                    LoadSamples();
+                    return sampleRate;
+                }
+            }
+        }
+
+        // The producer gets OnAudio calls until Close.
+        public static void Open(MMAudioProducer producer)
+        {
+            lock (sync)
+            {
+                if (recorders.Contains(producer))
+                    return;
+                LoadSamples();
+                recorders.Add(producer);
+                if (timer == null)
+                {
+                    int chunkMs = SdkData.Section("microphone").GetProperty("chunkMs").GetInt32();
+                    clock = Stopwatch.StartNew();
+                    samplesDelivered = 0;
+                    timer = new System.Threading.Timer(Tick, null, chunkMs, chunkMs);
+                }
+            }
+        }
+
+        public static void Close(MMAudioProducer producer)
+        {
+            lock (sync)
+            {
+                recorders.Remove(producer);
+                if (recorders.Count == 0 && timer != null)
+                {
+                    timer.Dispose();
+                    timer = null;
+                }
+            }
+        }
+
+        // Reads the WAV file again on the next Open.
+        public static void Reload()
+        {
+            lock (sync)
+            {
+                if (recorders.Count == 0)
+                    samples = null;
+            }
+        }
+
+        // Reads the samples that are due since the last tick, so the pace follows the clock
+        // rather than the timer's period.
+        static void Tick(object state)
+        {
+            short[] chunk;
+            MMAudioProducer[] targets;
+            DateTime captured;
+            lock (sync)
+            {
+                if (timer == null)
+                    return;
+                long due = (long)(clock.Elapsed.TotalSeconds * sampleRate) - samplesDelivered;
+                if (due <= 0)
+                    return;
+                chunk = new short[due];
+                for (long i = 0; i < due; i++)
+                {
+                    chunk[i] = samples[position];
+                    position = (position + 1) % samples.Length;
+                }
+                samplesDelivered += due;
+                captured = DateTime.UtcNow;
+                targets = recorders.ToArray();
+            }
+            float level = LevelDb(chunk);
+            foreach (MMAudioProducer producer in targets)
+                producer.OnAudio(chunk, sampleRate, level, captured);
+        }
+
+        // The chunk's RMS level in dB relative to full scale, not below the floor.
+        static float LevelDb(short[] chunk)
+        {
+            double sum = 0;
+            foreach (short sample in chunk)
+                sum += (double)sample * sample;
+            double rms = Math.Sqrt(sum / chunk.Length) / 32768.0;
+            float floor = FloorDb;
+            if (rms <= 0)
+                return floor;
+            return (float)Math.Max(floor, Math.Min(0.0, 20.0 * Math.Log10(rms)));
+        }
+
+        static void LoadSamples()
+        {
+            if (samples != null)
+                return;
+            string name = SdkData.Text("microphone", "file");
+            string path = SdkData.FileBeside(name);
+            if (!File.Exists(path))
+                path = Path.Combine(AppContext.BaseDirectory, name);
+            using (var reader = new BinaryReader(File.OpenRead(path)))
+            {
+                if (Tag(reader) != "RIFF")
+                    throw new InvalidDataException(path + " is not a RIFF file.");
+                reader.ReadInt32();
+                if (Tag(reader) != "WAVE")
+                    throw new InvalidDataException(path + " is not a WAVE file.");
+                short format = 0, channels = 0, bits = 0;
+                while (reader.BaseStream.Position < reader.BaseStream.Length)
+                {
+                    string id = Tag(reader);
+                    int size = reader.ReadInt32();
+                    if (id == "fmt ")
+                    {
+                        format = reader.ReadInt16();
+                        channels = reader.ReadInt16();
+                        sampleRate = reader.ReadInt32();
+                        reader.ReadInt32();
+                        reader.ReadInt16();
+                        bits = reader.ReadInt16();
+                        reader.ReadBytes(size - 16 + (size & 1));
+                    }
+                    else if (id == "data")
+                    {
+                        if (format != 1 || channels != 1 || bits != 16)
+                            throw new InvalidDataException(path + " is not 16-bit PCM mono.");
+                        byte[] data = reader.ReadBytes(size);
+                        samples = new short[data.Length / 2];
+                        Buffer.BlockCopy(data, 0, samples, 0, samples.Length * 2);
+                        break;
+                    }
+                    else
+                    {
+                        reader.ReadBytes(size + (size & 1));
+                    }
+                }
+            }
+            if (samples == null || samples.Length == 0)
+                throw new InvalidDataException(path + " has no samples.");
+        }
+
+        static string Tag(BinaryReader reader)
+        {
+            return Encoding.ASCII.GetString(reader.ReadBytes(4));
+        }
+    }
+}
