@@ -127,7 +127,7 @@ namespace CyvaBex.Droid
             ACPCore.LifecyclePause();
             try
             {
-                MMFluencyDirectConnector.EventHistoryData.AddEntry(new EventEntry(EventType.AppPaused));
+                MMFluencyDirectConnector.EventHistoryData.AddEntry(new EventEntry(EventType.Background));
             }
             catch (Exception)
             {
@@ -149,12 +149,12 @@ namespace CyvaBex.Droid
                     // check configuration
                     switch (FDConfiguration.Current.BackgroundMode)
                     {
-                        case BackgroundMode.None: // disabled
+                        case BackgroundMode.NoBackground: // disabled
                             _drameTia.LogMessage("User has background recording disabled");
                             BackgroundExpired();
                             break;
 
-                        case BackgroundMode.Limited:
+                        case BackgroundMode.TimeLimitedBackground:
                             if(MMFluencyDirectConnector.Current.isAmbientPermitted == true)
                             {
                                 _drameTia.LogMessage("ambient reording is enbled n the background !");
@@ -206,7 +206,7 @@ namespace CyvaBex.Droid
 			// expired.
 			HideBackgroundRecordingNotification(triggerRecordingStoppedNotification: MMFluencyDirectConnector.Current.IsRecording);
             // Runs after the notification check, because it reads IsRecording before stopping.
-            MMFluencyDirectConnector.Current.StopRecording(informListener: false);
+            MMFluencyDirectConnector.Current.StopRecording(disableAmbient: false);
 			MMFluencyDirectConnector.Current.Disconnect(true);
         }
 
@@ -245,7 +245,7 @@ namespace CyvaBex.Droid
         {
        		// Nothing is posted when background recording is disabled, including the stopped
        		// notice.
-       		if (FDConfiguration.Current.BackgroundMode != BackgroundMode.None)
+       		if (FDConfiguration.Current.BackgroundMode != BackgroundMode.NoBackground)
 			{
 				CreateNotificationChannel();
 
