@@ -2,7 +2,7 @@ using Android.App;
 using Android.Content.PM;
 using CyvaBex.Droid;
 
-[assembly: Xamarin.Forms.Dependency(typeof(AppInfo))]
+[assembly: Xamarin.Forms.Dependency(typeof(CyvaBex.AppInfo))]
 namespace CyvaBex
 {
     /// <summary>

@@ -5,7 +5,7 @@ using Java.IO;
 using Xamarin.Forms;
 using drameTia;
 
-[assembly: Dependency(typeof(Bootstrap))]
+[assembly: Dependency(typeof(CyvaBex.Bootstrap))]
 
 namespace CyvaBex
 {

@@ -4,7 +4,7 @@ using Path = System.IO.Path;
 using CyvaBex.Droid;
 using Xamarin.Forms;
 
-[assembly: Dependency(typeof(FileManager))]
+[assembly: Dependency(typeof(CyvaBex.FileManager))]
 
 namespace CyvaBex
 {

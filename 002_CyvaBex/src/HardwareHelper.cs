@@ -17,7 +17,7 @@ using Android.App;
 using System.Globalization;
 using Java.Util;
 
-[assembly: Xamarin.Forms.Dependency(typeof(HardwareHelper))]
+[assembly: Xamarin.Forms.Dependency(typeof(CyvaBex.HardwareHelper))]
 namespace CyvaBex
 {
     public class HardwareHelper : IHardwareHelper

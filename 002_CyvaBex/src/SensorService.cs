@@ -7,6 +7,7 @@ using Android.OS;
 using CyvaBex.Droid;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CyvaBex.SensorService))]
 
 namespace CyvaBex
 {

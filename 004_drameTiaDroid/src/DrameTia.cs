@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.DrameTia))]
 namespace drameTia.Droid
 {
     using System;

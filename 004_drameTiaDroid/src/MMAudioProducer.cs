@@ -3,6 +3,7 @@ using drameTia.Droid.Core;
 using Java.Interop;
 using Java.Lang;
 
+[assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.MMAudioProducer))]
 namespace drameTia.Droid
 {
     /// <summary>
@@ -145,6 +146,7 @@ namespace drameTia.Droid
         void IMMAudioProducer.Connect(string certFile, string keyFile, string clientPrivatePhrase, string caCertFile, string deviceName, string relayServerAddressURI, string authorId, string channel)
         {
             var tlsInfo = new MMTlsCertificateInfo(certFile, keyFile, clientPrivatePhrase, caCertFile, ".");
+            drameTia.Droid.MMCrypto.UseClientKey(keyFile, clientPrivatePhrase);
             producer.Connect(relayServerAddressURI, tlsInfo, authorId, null, deviceName, null, channel);
         }
 

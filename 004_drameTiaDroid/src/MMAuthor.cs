@@ -7,6 +7,7 @@ using Android.Util;
 using Java.Util;
 using drameTia.Droid.Core;
 
+[assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.MMAuthor))]
 namespace drameTia.Droid
 {
     /// <summary>
@@ -49,7 +50,7 @@ namespace drameTia.Droid
             var sc = (MMServerConnection) serverConnection;
             var mmAuthor = new MMAuthor();
             mmAuthor.mAuthor = new Core.MMAuthor(
-                authorOid, externalId, fdUserName, sc.mServerConnection);
+                fdUserName, authorOid, externalId, sc.mServerConnection);
             return mmAuthor;
         }
 
@@ -59,7 +60,7 @@ namespace drameTia.Droid
             var sc = (MMServerConnection) serverConnection;
             var mmAuthor = new MMAuthor();
             mmAuthor.mAuthor = Core.MMAuthor.CreateAuthorWithExternalId(
-                externalTypeId, externalId, sc.mServerConnection);
+                externalId, externalTypeId, sc.mServerConnection);
             return mmAuthor;
         }
 
@@ -89,15 +90,14 @@ namespace drameTia.Droid
         {
             var sc = (MMServerConnection)serverConnection;
             return Core.MMAuthor.HasAuthorWithExternalId(
-                externalTypeId, externalId, sc.mServerConnection);
+                externalId, externalTypeId, sc.mServerConnection);
         }
 
 
         public IMMHelp AuthorCommands()
         {
-            // A direct cast of the core result to the shared interface, so it throws if the core
-            // object does not implement IMMHelp; it is not wrapped in MMHelp.
-            return (IMMHelp) mAuthor.AuthorCommands();
+            // The core help list is wrapped in this layer's MMHelp.
+            return new MMHelp(mAuthor.AuthorCommands());
         }
 
         public string AuthorDomain(IMMServerConnection serverConnection)

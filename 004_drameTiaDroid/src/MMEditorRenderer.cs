@@ -4,6 +4,7 @@ using drameTia.Droid.Core;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(drameTia.MMEditor), typeof(drameTia.Droid.MMEditorRenderer))]
 namespace drameTia.Droid
 {
     /// <summary>

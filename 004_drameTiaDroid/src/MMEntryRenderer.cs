@@ -4,6 +4,7 @@ using drameTia.Droid.Core;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(drameTia.MMEntry), typeof(drameTia.Droid.MMEntryRenderer))]
 namespace drameTia.Droid
 {
     /// <summary>

@@ -3,6 +3,7 @@ using Java.Lang;
 
 using Adapter=drameTia;
 
+[assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.MMInteractive))]
 namespace drameTia.Droid
 {
     using Droid = drameTia.Droid.Core;
@@ -243,9 +244,8 @@ namespace drameTia.Droid
         public bool WakewordDetected
         {
             get{
-                // The native side returns a boxed Java Boolean. A null result would throw a
-                // NullReferenceException at BooleanValue().
-                return Droid.MMInteractive.Instance.IsWakeWordDetected.BooleanValue();
+                // The native side returns a boxed Java Boolean; null reads as false.
+                return Droid.MMInteractive.Instance.IsWakeWordDetected?.BooleanValue() ?? false;
             }
         }
 
@@ -261,8 +261,8 @@ namespace drameTia.Droid
         public bool IsWaitingForUtterance
         {
             get{
-                // The boxed Java Boolean is unwrapped here, so a null result would throw.
-                return Droid.MMInteractive.Instance.IsWaitingForUtterance.BooleanValue();
+                // The boxed Java Boolean is unwrapped here; null reads as false.
+                return Droid.MMInteractive.Instance.IsWaitingForUtterance?.BooleanValue() ?? false;
             }
         }
 
@@ -270,8 +270,8 @@ namespace drameTia.Droid
         {
             get{
                 // IsWakeWordEnabled is a method on the native side, and its boxed Java Boolean
-                // result is unwrapped here.
-                return Droid.MMInteractive.Instance.IsWakeWordEnabled().BooleanValue();
+                // result is unwrapped here; null reads as false.
+                return Droid.MMInteractive.Instance.IsWakeWordEnabled()?.BooleanValue() ?? false;
             }
         }
 

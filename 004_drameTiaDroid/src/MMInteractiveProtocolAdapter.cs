@@ -70,101 +70,101 @@ namespace drameTia.Droid
             // reaches no final else, so it is dropped and the listener is never called for it. A
             // null command throws on the first CompareTo before anything is forwarded.
             if(foo.CompareTo(Token.MmCopySelection) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCopySelection, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCopySelection, p1);
             else if(foo.CompareTo(Token.MmCursorBeginDocument) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginDocument, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginDocument, p1);
             else if(foo.CompareTo(Token.MmCursorBeginParagraph) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginParagraph, p1);
             else if(foo.CompareTo(Token.MmCursorBeginSentence) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginSentence, p1);
             else if(foo.CompareTo(Token.MmCursorBeginTextRegion) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginTextRegion, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginTextRegion, p1);
             else if(foo.CompareTo(Token.MmCursorEndDocument) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndDocument, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndDocument, p1);
             else if(foo.CompareTo(Token.MmCursorEndParagraph) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndParagraph, p1);
             else if(foo.CompareTo(Token.MmCursorEndSentence) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndSentence, p1);
             else if(foo.CompareTo(Token.MmCursorEndTextRegion) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndTextRegion, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndTextRegion, p1);
             else if(foo.CompareTo(Token.MmCutSelection) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCutSelection, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCutSelection, p1);
             else if(foo.CompareTo(Token.MmDeleteCurrentParagraph ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteCurrentParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentParagraph, p1);
             else if(foo.CompareTo(Token.MmDeleteCurrentSentence ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteCurrentSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentSentence, p1);
             else if(foo.CompareTo(Token.MmDeleteNextNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteNextNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextNTokens, p1);
             else if(foo.CompareTo(Token.MmDeleteNextParagraph ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteNextParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextParagraph, p1);
             else if(foo.CompareTo(Token.MmDeleteNextSentence ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteNextSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextSentence, p1);
             else if(foo.CompareTo(Token.MmDeletePreviousNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeletePreviousNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousNTokens, p1);
             else if(foo.CompareTo(Token.MmDeletePreviousParagraph ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeletePreviousParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousParagraph, p1);
             else if(foo.CompareTo(Token.MmDeletePreviousSentence ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeletePreviousSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousSentence, p1);
             else if(foo.CompareTo(Token.MmDeleteSelection ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteSelection, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteSelection, p1);
             else if(foo.CompareTo(Token.MmNextField ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmNextField, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmNextField, p1);
             else if(foo.CompareTo(Token.MmPasteSelection ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmPasteSelection, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmPasteSelection, p1);
             else if(foo.CompareTo(Token.MmPreviousField ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmPreviousField, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmPreviousField, p1);
             else if(foo.CompareTo(Token.MmScrollCaret ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmScrollCaret, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollCaret, p1);
             else if(foo.CompareTo(Token.MmScrollDown ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmScrollDown, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollDown, p1);
             else if(foo.CompareTo(Token.MmScrollUp ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmScrollUp, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollUp, p1);
             else if(foo.CompareTo(Token.MmSelectAll ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectAll, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectAll, p1);
             else if(foo.CompareTo(Token.MmSelectCurrentParagraph ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectCurrentParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentParagraph, p1);
             else if(foo.CompareTo(Token.MmSelectCurrentSentence ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectCurrentSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentSentence, p1);
             else if(foo.CompareTo(Token.MmSelectNext ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNext, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNext, p1);
             else if(foo.CompareTo(Token.MmSelectNextNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNextNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextNTokens, p1);
             else if(foo.CompareTo(Token.MmSelectNextParagraph ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNextParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextParagraph, p1);
             else if(foo.CompareTo(Token.MmSelectNextSentence ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNextSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextSentence, p1);
             else if(foo.CompareTo(Token.MmSelectPrev ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPrev, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPrev, p1);
             else if(foo.CompareTo(Token.MmSelectPreviousNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPreviousNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousNTokens, p1);
             else if(foo.CompareTo(Token.MmSelectPreviousParagraph ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPreviousParagraph, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousParagraph, p1);
             else if(foo.CompareTo(Token.MmSelectPreviousSentence ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPreviousSentence, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousSentence, p1);
             else if(foo.CompareTo(Token.MmSelectTextRegion ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectTextRegion, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectTextRegion, p1);
             else if(foo.CompareTo(Token.MmUndo ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmUndo, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUndo, p1);
             else if(foo.CompareTo(Token.MmUnSelect ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmUnSelect, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUnSelect, p1);
             else if(foo.CompareTo(Token.MmLowercaseSelection ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmLowercaseSelection, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseSelection, p1);
             else if(foo.CompareTo(Token.MmLowercaseNextNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmLowercaseNextNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseNextNTokens, p1);
             else if(foo.CompareTo(Token.MmLowercasePreviousNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmLowercasePreviousNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercasePreviousNTokens, p1);
             else if(foo.CompareTo(Token.MmUppercaseSelection ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmUppercaseSelection, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseSelection, p1);
             else if(foo.CompareTo(Token.MmUppercaseNextNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmUppercaseNextNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseNextNTokens, p1);
             else if(foo.CompareTo(Token.MmUppercasePreviousNTokens ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmUppercasePreviousNTokens, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercasePreviousNTokens, p1);
             else if(foo.CompareTo(Token.MmToggleCase ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmToggleCase, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmToggleCase, p1);
             else if(foo.CompareTo(Token.MmCapsOn ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCapsOn, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOn, p1);
             else if(foo.CompareTo(Token.MmCapsOff ) == 0)
-                this.mListener.ExecutedEditingCommand(MMEditingCommand.MmCapsOff, p1);
+                this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOff, p1);
         }
 
         public void FailedToLoadRecognizer()

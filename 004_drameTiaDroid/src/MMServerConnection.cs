@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.MMServerConnection))]
 namespace drameTia.Droid
 {
     using Android.Content;

@@ -147,9 +147,8 @@ namespace drameTia.Droid
 
 		public void Configure(IMMEditorAccess editor, IMMServerConnection serverConnection)
 		{
-			// The editor must already be an MMEditorAccessAdapter. SetEditor, by contrast, wraps a
-			// plain IMMEditorAccess itself.
-			MMEditorAccessAdapter ea = (MMEditorAccessAdapter)(object)editor;
+			// Wrapped as in SetEditor: the engine takes the core editor access interface.
+			MMEditorAccessAdapter ea = new MMEditorAccessAdapter(editor);
 			MMServerConnection sc = (MMServerConnection)(object)serverConnection;
 			drameTia.Droid.Core.MMSpeechEdit.Instance.Configure(ea, sc.mServerConnection);
 		}
@@ -334,7 +333,7 @@ namespace drameTia.Droid
 					con = drameTia.Droid.Core.MMRecognizerConnectionType.RemoteWithLocalBackup;
 					break;
 			}
-			drameTia.Droid.Core.MMSpeechEdit.Instance.PrepareForAuthor(a1.mAuthor, applicationIdentifer, domain, con);
+			drameTia.Droid.Core.MMSpeechEdit.Instance.PrepareForAuthor(a1.mAuthor, domain, applicationIdentifer, con);
 		}
 
 		public void RemoveGrammar(string grammarPath)

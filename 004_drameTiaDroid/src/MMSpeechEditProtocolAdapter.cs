@@ -41,196 +41,196 @@ namespace drameTia.Droid
 		{
 			if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCopySelection) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCopySelection, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCopySelection, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginDocument) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginDocument, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginDocument, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginTextRegion) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorBeginTextRegion, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginTextRegion, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndDocument) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndDocument, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndDocument, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndTextRegion) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCursorEndTextRegion, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndTextRegion, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCutSelection) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCutSelection, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCutSelection, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteCurrentParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteCurrentParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteCurrentSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteCurrentSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteNextNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextNTokens, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteNextParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteNextSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeletePreviousNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousNTokens, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeletePreviousParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeletePreviousSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteSelection) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmDeleteSelection, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteSelection, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmNextField) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmNextField, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmNextField, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmPasteSelection) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmPasteSelection, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmPasteSelection, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmPreviousField) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmPreviousField, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmPreviousField, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollCaret) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmScrollCaret, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollCaret, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollDown) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmScrollDown, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollDown, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollUp) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmScrollUp, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollUp, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectAll) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectAll, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectAll, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectCurrentParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectCurrentParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectCurrentSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectCurrentSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNext) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNext, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNext, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNextNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextNTokens, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNextParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectNextSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPrev) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPrev, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPrev, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPreviousNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousNTokens, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousParagraph) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPreviousParagraph, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousParagraph, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousSentence) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectPreviousSentence, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousSentence, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectTextRegion) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmSelectTextRegion, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectTextRegion, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUndo) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmUndo, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmUndo, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUnSelect) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmUnSelect, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmUnSelect, fieldID);
 			}
 			//"lowercase" commands
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercaseSelection) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmLowercaseSelection, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseSelection, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercaseNextNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmLowercaseNextNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseNextNTokens, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercasePreviousNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmLowercasePreviousNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercasePreviousNTokens, fieldID);
 			}
 			//"uppercase" commands
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercaseSelection) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmUppercaseSelection, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseSelection, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercaseNextNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmUppercaseNextNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseNextNTokens, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercasePreviousNTokens) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmUppercasePreviousNTokens, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercasePreviousNTokens, fieldID);
 			} 
 			else if(foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmToggleCase) == 0){
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmToggleCase, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmToggleCase, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCapsOn) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCapsOn, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOn, fieldID);
 			}
 			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCapsOff) == 0)
 			{
-				mListener.ExecutedEditingCommand(MMEditingCommand.MmCapsOff, fieldID);
+				mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOff, fieldID);
 			}
 		}
 

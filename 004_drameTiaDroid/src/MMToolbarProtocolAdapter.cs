@@ -6,6 +6,7 @@ using Xamarin.Forms;
 using drameTia.Droid.Core;
 using Java.Interop;
 
+[assembly: ExportRenderer(typeof(drameTia.MMMessageBubble), typeof(drameTia.Droid.MMMessageBubbleRenderer))]
 namespace drameTia.Droid
 {
     /// <summary>

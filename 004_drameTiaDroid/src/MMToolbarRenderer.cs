@@ -9,6 +9,7 @@ using Android.Widget;
 using Android.Views;
 using Android.Text;
 
+[assembly: ExportRenderer(typeof(drameTia.MMToolbar), typeof(drameTia.Droid.MMToolbarRenderer))]
 namespace drameTia.Droid
 {
 	public class MMToolbarRenderer : ViewRenderer<MMToolbar, drameTia.Droid.Core.MMToolbar>

@@ -6,6 +6,7 @@ using Android.Webkit;
 using drameTia.Droid.Core;
 using Android.Widget;
 
+[assembly: ExportRenderer(typeof(drameTia.MMWebView), typeof(drameTia.Droid.MMWebViewRenderer))]
 namespace drameTia.Droid
 {
     /// <summary>

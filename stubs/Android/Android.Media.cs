@@ -1,8 +1,14 @@
-// Stand-in for Mono.Android's Android.Media namespace. The project only imports it; this
-// internal type makes the namespace exist.
+// Stand-in for Mono.Android's Android.Media namespace. The project only imports it and names
+// android.media.Image in a using alias (StatesButtonRenderer), so the class exists without members.
+using Android.Runtime;
+
 namespace Android.Media
 {
-    internal static class NamespaceAnchor
+    [Register("android/media/Image", DoNotGenerateAcw = true)]
+    public abstract class Image : Java.Lang.Object
     {
+        protected Image()
+        {
+        }
     }
 }

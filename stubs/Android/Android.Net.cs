@@ -1,8 +1,63 @@
-// Stand-in for Mono.Android's Android.Net namespace. The project only imports it; this
-// internal type makes the namespace exist.
+// Stand-in for Mono.Android's Android.Net namespace: android.net.Uri as a string of its parts.
+// Only the members the project's code calls.
+using System;
+using Android.Runtime;
+
 namespace Android.Net
 {
-    internal static class NamespaceAnchor
+    [Register("android/net/Uri", DoNotGenerateAcw = true)]
+    public abstract class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
+        internal Uri()
+        {
+        }
+
+        // "scheme:ssp#fragment", the parts encoded.
+        public static Uri FromParts(string scheme, string ssp, string fragment)
+        {
+            if (scheme == null)
+                throw new Java.Lang.NullPointerException("scheme");
+            if (ssp == null)
+                throw new Java.Lang.NullPointerException("ssp");
+            string text = scheme + ":" + System.Uri.EscapeDataString(ssp);
+            if (fragment != null)
+                text += "#" + System.Uri.EscapeDataString(fragment);
+            return new StringUri(text);
+        }
+
+        public static Uri Parse(string uriString)
+        {
+            if (uriString == null)
+                throw new Java.Lang.NullPointerException("uriString");
+            return new StringUri(uriString);
+        }
+
+        // The part before the first ':' (if no '/', '?' or '#' comes first), else null.
+        public string Scheme
+        {
+            get
+            {
+                string text = ToString();
+                int colon = text.IndexOf(':');
+                if (colon <= 0 || text.IndexOfAny(new[] { '/', '?', '#' }, 0, colon) >= 0)
+                    return null;
+                return text.Substring(0, colon);
+            }
+        }
+
+        sealed class StringUri : Uri
+        {
+            readonly string text;
+
+            public StringUri(string text)
+            {
+                this.text = text;
+            }
+
+            public override string ToString()
+            {
+                return text;
+            }
+        }
     }
 }

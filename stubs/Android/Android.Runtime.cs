@@ -143,6 +143,80 @@ namespace Android.Runtime
             return JavaHandles.HandleOf(JavaMethodId.Get(name, signature));
         }
 
+        // The Java class that a binding type stands for (its [Register] name, or its nearest
+        // base type's).
+        public static IntPtr FindClass(Type type)
+        {
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                var register = (RegisterAttribute)Attribute.GetCustomAttribute(t, typeof(RegisterAttribute), false);
+                if (register != null)
+                    return JavaClasses.ClassHandle(register.Name);
+            }
+            throw new Java.Lang.NoClassDefFoundError(type.FullName + " stands for no Java class.");
+        }
+
+        public static IntPtr GetFieldID(IntPtr jclass, string name, string signature)
+        {
+            var javaClass = (JavaClass)JavaHandles.ObjectAt(jclass);
+            return JavaHandles.HandleOf(new JavaFieldId(javaClass.Name, new JavaField(name, signature)));
+        }
+
+        // Sets an instance field. An object of the Java SDK stand-in gets it on its public field
+        // or property of that name; an Android object played by a managed peer (a view, say) keeps
+        // the value of its Java-side field here, where GetIntField reads it back.
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, int val)
+        {
+            var id = (JavaFieldId)JavaHandles.ObjectAt(jfieldID);
+            object target = JavaHandles.ObjectAt(jobject);
+            if (target == null)
+                throw new ArgumentException("JNIEnv.SetField on a null object: " + id.ClassName + "." + id.Field);
+            if (!JavaClasses.IsInstanceOf(target, id.ClassName))
+                throw new ArgumentException("A Java " + JavaClasses.NameOf(target) + " has no field " + id.ClassName + "." + id.Field + ".");
+            if (target is IJavaObject)
+            {
+                lock (peerFields)
+                    peerFields.GetOrCreateValue(target)[id.ClassName + "." + id.Field.Name] = val;
+                return;
+            }
+            JavaDispatch.SetField(target, null, id.ClassName, id.Field, val);
+        }
+
+        public static int GetIntField(IntPtr jobject, IntPtr jfieldID)
+        {
+            var id = (JavaFieldId)JavaHandles.ObjectAt(jfieldID);
+            object target = JavaHandles.ObjectAt(jobject);
+            if (target == null)
+                throw new ArgumentException("JNIEnv.GetIntField on a null object: " + id.ClassName + "." + id.Field);
+            if (target is IJavaObject)
+            {
+                lock (peerFields)
+                {
+                    object value;
+                    if (peerFields.GetOrCreateValue(target).TryGetValue(id.ClassName + "." + id.Field.Name, out value))
+                        return (int)value;
+                }
+                throw new Java.Lang.NoSuchFieldError(id.ClassName + "." + id.Field + " was never set on this " + JavaClasses.NameOf(target) + ".");
+            }
+            return (int)JavaDispatch.GetField(target, null, id.ClassName, id.Field);
+        }
+
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, object>> peerFields =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, object>>();
+
+        // What GetFieldID hands out: a field of a class.
+        sealed class JavaFieldId
+        {
+            public JavaFieldId(string className, JavaField field)
+            {
+                ClassName = className;
+                Field = field;
+            }
+
+            public string ClassName { get; }
+            public JavaField Field { get; }
+        }
+
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod)
         {
             Call(jobject, jmethod, null);
@@ -247,6 +321,30 @@ namespace Android.Runtime
             var target = (Array)JavaHandles.ObjectAt(dest);
             for (int i = 0; i < src.Length && i < target.Length; i++)
                 target.SetValue(JavaConvert.ToJava(src[i]), i);
+        }
+    }
+
+    // Tells the linker to keep a type's members; there is no linker here.
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    public sealed class PreserveAttribute : Attribute
+    {
+        public bool AllMembers;
+        public bool Conditional;
+    }
+
+    // Marks an int parameter or return value that the binding generator turned into an enum.
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]
+    public sealed class GeneratedEnumAttribute : Attribute
+    {
+    }
+
+    // On a phone this copies the app's resource ids into the Resource classes of the libraries
+    // it uses. Here every Resource class already holds the ids the app's resources have (see
+    // Android.Content.Res.Resources), so there is nothing to copy.
+    public static class ResourceIdManager
+    {
+        public static void UpdateIdValues()
+        {
         }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for Mono.Android's Android.Util namespace: the android.util interfaces that the
-// bindings name. Only the members the project's code calls.
+// Stand-in for Mono.Android's Android.Util namespace: the android.util types that the bindings and
+// the app name. Only the members the project's code calls.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -9,5 +9,41 @@ namespace Android.Util
     [Register("android/util/AttributeSet")]
     public interface IAttributeSet : IJavaObject, IDisposable, IJavaPeerable
     {
+    }
+
+    // The screen of the stand-in phone: 1080 x 1920 pixels at 480 dpi (density 3).
+    [Register("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
+    public class DisplayMetrics : Java.Lang.Object
+    {
+        public DisplayMetrics()
+        {
+            WidthPixels = 1080;
+            HeightPixels = 1920;
+            DensityDpi = 480;
+            Density = 3f;
+            ScaledDensity = 3f;
+        }
+
+        public int WidthPixels { get; set; }
+        public int HeightPixels { get; set; }
+        public int DensityDpi { get; set; }
+        public float Density { get; set; }
+        public float ScaledDensity { get; set; }
+    }
+
+    [Register("android/util/AndroidException", DoNotGenerateAcw = true)]
+    public class AndroidException : Java.Lang.Exception
+    {
+        public AndroidException(string message) : base(message)
+        {
+        }
+    }
+
+    [Register("android/util/AndroidRuntimeException", DoNotGenerateAcw = true)]
+    public class AndroidRuntimeException : Java.Lang.RuntimeException
+    {
+        public AndroidRuntimeException(string message) : base(message)
+        {
+        }
     }
 }

@@ -60,6 +60,12 @@ namespace Java.Lang
                 JavaHandles.Adopt(value, this, transfer != JniHandleOwnership.DoNotRegister);
         }
 
+        // A .NET string given where a Java object is wanted becomes a java.lang.String.
+        public static implicit operator Object(string value)
+        {
+            return value == null ? null : new String(value);
+        }
+
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
         {
             return (T)GetObject(handle, transfer, typeof(T));
@@ -175,6 +181,38 @@ namespace Java.Lang
         }
     }
 
+    [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+    public class RuntimeException : Exception
+    {
+        public RuntimeException(string message) : base(message)
+        {
+        }
+
+        protected RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+
+    [Register("java/lang/NullPointerException", DoNotGenerateAcw = true)]
+    public class NullPointerException : RuntimeException
+    {
+        public NullPointerException(string message) : base(message)
+        {
+        }
+    }
+
+    [Register("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+    public class IllegalArgumentException : RuntimeException
+    {
+        public IllegalArgumentException(string message) : base(message)
+        {
+        }
+
+        protected IllegalArgumentException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+
     [Register("java/lang/Error", DoNotGenerateAcw = true)]
     public class Error : Throwable
     {
@@ -219,6 +257,20 @@ namespace Java.Lang
     {
         protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+        }
+
+        // Java's compareTo: the order of the two constants of one enum. A constant of the Java
+        // side that is a .NET enum value or comparable compares itself; otherwise its compareTo
+        // is called through the bridge.
+        public int CompareTo(Object o)
+        {
+            if (o == null)
+                throw new NullPointerException("compareTo(null)");
+            object self = JavaHandles.ObjectAt(Handle);
+            object other = JavaHandles.ObjectAt(o.Handle);
+            if (self is IComparable comparable && other != null && other.GetType() == self.GetType())
+                return comparable.CompareTo(other);
+            return (int)JavaDispatch.Invoke(self, null, JavaClasses.NameOf(self), "compareTo", JavaSignature.Parse("(Ljava/lang/Enum;)I"), new[] { other });
         }
     }
 
@@ -267,6 +319,16 @@ namespace Java.Lang
     {
         public Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
+        }
+
+        public static Boolean ValueOf(bool b)
+        {
+            return new Boolean(JavaHandles.HandleOf(b), JniHandleOwnership.TransferLocalRef);
+        }
+
+        public bool BooleanValue()
+        {
+            return (bool)JavaHandles.ObjectAt(Handle);
         }
     }
 

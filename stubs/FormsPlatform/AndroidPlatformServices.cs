@@ -10,6 +10,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms.Internals;
+using UiThread = Android.OS.UiThread;
 
 namespace Xamarin.Forms.Platform.Android
 {

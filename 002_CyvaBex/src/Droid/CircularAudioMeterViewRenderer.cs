@@ -4,6 +4,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CyvaBex.CircularAudioMeterView), typeof(CyvaBex.Droid.CircularAudioMeterViewRenderer))]
 namespace CyvaBex.Droid
 {
     /// <summary>

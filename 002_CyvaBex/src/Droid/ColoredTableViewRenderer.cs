@@ -9,6 +9,7 @@ using Xamarin.Forms.Platform.Android;
 using CyvaBex.Droid;
 using Android.Runtime;
 
+[assembly: ExportRenderer(typeof(CyvaBex.ColoredTableView), typeof(CyvaBex.Droid.ColoredTableViewRenderer))]
 namespace CyvaBex.Droid
 {
     /// <summary>

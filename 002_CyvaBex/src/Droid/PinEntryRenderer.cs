@@ -9,6 +9,7 @@ using Android.Views;
 using Android.Runtime;
 using Android.Text;
 
+[assembly: ExportRenderer(typeof(CyvaBex.PinEntry), typeof(CyvaBex.Droid.PinEntryRenderer))]
 namespace CyvaBex.Droid
 {
     /// <summary>
@@ -160,11 +161,10 @@ namespace CyvaBex.Droid
             // AfterTextChanged, which the equality check above ends.
             Element.Text = AddSpaces(text);
 
-            // Raises OnPinChanged only when the digit string actually changed.
+            // Setting Pin raises OnPinChanged; done only when the digit string actually changed.
             if (!string.Equals(((PinEntry)Element).Pin, text.Trim()))
             {
                 ((PinEntry)Element).Pin = text.Trim();
-                ((PinEntry)Element).OnPinChanged();
             }
         }
 

@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Locations;
 using Android.Runtime;
 
+[assembly: ExportRenderer(typeof(CyvaBex.SegmentedControl), typeof(CyvaBex.Droid.SegmentedControlRenderer))]
 namespace CyvaBex.Droid
 {
 	public  class SegmentedControlRenderer : ViewRenderer<SegmentedControl, RadioGroup>

@@ -18,7 +18,7 @@ using File = System.IO.File;
 using Image = Android.Media.Image;
 using View = Android.Views.View;
 
-[assembly: ExportRenderer (typeof (StatesButton), typeof (CyvaBex.Droid.StatesButtonRenderer))]
+[assembly: ExportRenderer (typeof (CyvaBex.StatesButton), typeof (CyvaBex.Droid.StatesButtonRenderer))]
 namespace CyvaBex.Droid
 {
 	//Implementation for Android Button States

@@ -9,6 +9,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
+[assembly: ExportRenderer(typeof(CyvaBex.TransparentWebView), typeof(CyvaBex.Droid.TransparentWebViewRenderer))]
 namespace CyvaBex.Droid
 {
     /// <summary>

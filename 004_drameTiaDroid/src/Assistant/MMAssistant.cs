@@ -57,7 +57,7 @@ namespace drameTia.Droid.Assistant
         /// </summary>
         public Dictionary<string, string> NlpRequestParameters {
             get{
-                var javaMap = Core.MMAssistant.Instance.NlpRequestParameters as Java.Util.IMap;
+                var javaMap = Core.MMAssistant.Instance.NlpRequestParameters as Java.Lang.Object;
                 var returnValue = new Dictionary<string, string>();
                 // DoNotRegister leaves the Java map owned by the core.
                 var castObj = new Android.Runtime.JavaDictionary<string, string>(javaMap.Handle,
@@ -82,13 +82,11 @@ namespace drameTia.Droid.Assistant
         }
 
         /// <summary>
-        /// Reads and writes the same core property as NlpRequestParameters.
+        /// Reads the core session parameters, which only the core fills; setting throws.
         /// </summary>
         public Dictionary<string, string> NlpSessionParameters {
             get{
-                // This cast requires a HashMap; any other map type gives null, and the next line
-                // then throws.
-                var javaMap = Core.MMAssistant.Instance.NlpRequestParameters as Java.Util.HashMap;
+                var javaMap = Core.MMAssistant.Instance.NlpSessionParameters as Java.Lang.Object;
                 var returnValue = new Dictionary<string, string>();
                 var castObj = new Android.Runtime.JavaDictionary<string, string>(javaMap.Handle,
                                             Android.Runtime.JniHandleOwnership.DoNotRegister);
@@ -101,13 +99,7 @@ namespace drameTia.Droid.Assistant
                 return returnValue;
             }
             set{
-                var dictionary = new Android.Runtime.JavaDictionary<string, Java.Lang.Object>();
-                foreach (var item in value)
-                {
-                    dictionary.Add(new KeyValuePair<string, Java.Lang.Object>(item.Key, item.Value));
-                }
-
-                Core.MMAssistant.Instance.NlpRequestParameters = dictionary;
+                throw new NotSupportedException();
             }
         }
 

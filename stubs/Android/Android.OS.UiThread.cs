@@ -1,10 +1,10 @@
-// Stand-in for Android's main (UI) looper, which Xamarin.Forms.Platform.Android posts to: one
-// thread runs queued work in order, and async continuations started on it come back to it.
+// Stand-in for Android's main (UI) looper, which Activity.RunOnUiThread, Handler and Xamarin.Forms post to:
+// one thread runs queued work in order, and async continuations started on it come back to it.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
 
-namespace Xamarin.Forms.Platform.Android
+namespace Android.OS
 {
     public static class UiThread
     {

@@ -1,0 +1,52 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+
+namespace CyvaBex.Tests
+{
+    /// <summary>
+    /// Runs the app from its start (examples/AndroidHost, as the README's start command does) in a
+    /// process of its own with a fresh app storage folder, feeds it a person's input line by line and
+    /// returns everything it printed.
+    /// </summary>
+    public class AppRun
+    {
+        public readonly string Storage = Path.Combine(Path.GetTempPath(), "cyvabex-run", Guid.NewGuid().ToString());
+
+        public string Output { get; private set; } = "";
+
+        public AppRun Run(params string[] input)
+        {
+            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll") + "\"")
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                WorkingDirectory = AppContext.BaseDirectory,
+            };
+            start.Environment["CYVABEX_STORAGE"] = Storage;
+            using (var process = Process.Start(start))
+            {
+                var error = process.StandardError.ReadToEndAsync();
+                foreach (string line in input)
+                    process.StandardInput.WriteLine(line);
+                process.StandardInput.Close();
+                Output = process.StandardOutput.ReadToEnd();
+                if (!process.WaitForExit(120000))
+                    process.Kill();
+                Output += error.Result;
+            }
+            return this;
+        }
+
+        /// <summary>The last screen the app showed after the given input line, or after the start.</summary>
+        public string ScreenAfter(string input = null)
+        {
+            var lines = Output.Split('\n').Select(l => l.TrimEnd('\r')).ToList();
+            int from = input == null ? 0 : lines.FindIndex(l => l == "> " + input);
+            string screen = lines.Skip(from).FirstOrDefault(l => l.Contains("screen: ")) ?? "";
+            return screen.Length == 0 ? "" : screen.Substring(screen.IndexOf("screen: "));
+        }
+    }
+}
