@@ -538,7 +538,7 @@ namespace CyvaBex
 
             // Only the "All" group updates the recordingGroup field here. Ambient mode sets it
             // further below, and other groups leave it unchanged.
-            if (recordingGroup == RecordingGroup.All.ToString())
+            if (recordingGroup == RecordingGroupToString(RecordingGroup.All))
             {
                 Current.recordingGroup = RecordingGroup.All;
             }
@@ -1173,7 +1173,7 @@ namespace CyvaBex
             _drameTia.LogMessage("recieved recordingStateChanged oldGroup=" + RecordingGroupToString(message.FormerGroup) + "   newGroup=" + RecordingGroupToString(message.NewGroup) + " FormerIsRecording=" + message.FormerIsRecording.ToString() + " NewIsRecording=" + message.NewIsRecording.ToString());
 
             // The producer receives the names from RecordingGroupToString, for example "ALL" for
-            // All. This differs from the enum's own ToString ("All") that StartRecording uses.
+            // All, here and through StartRecording.
             getCurrentAudioProducer().CurrentRecordingGroup = RecordingGroupToString(message.NewGroup);
 
 
@@ -1194,7 +1194,7 @@ namespace CyvaBex
                 {
                     // StartRecording already raises RecordingStatusChanged(true) when it starts,
                     // so listeners can receive the event twice in a row.
-                    StartRecording(recordingGroup.ToString(), false);
+                    StartRecording(RecordingGroupToString(recordingGroup), false);
                     RecordingStatusChanged?.Invoke(true);
                 }
             }

@@ -369,8 +369,7 @@ namespace CyvaBex
 				}
 				if (_IsFirstPair) {
 					_IsFirstPair = false;
-					// The retry uses the PIN path with PIN, which is not set on the QR path.
-					await PairDevice ();
+					await PairDeviceWithQRCode ();
 					return;
 				}
 				else {
@@ -549,8 +548,6 @@ namespace CyvaBex
 					config.RelayServerAddressUri = currentTryGetServerAdressUri;
 				}
 			} catch(Exception ex){
-				// After this alert and pop the method carries on and still tries to pair; the
-				// cancel flag set when the page disappears then stops it.
 				await Application.Current.MainPage.DisplayAlert (
 					AppResources.Error,
 					AppResources.WrongPin,
@@ -558,6 +555,7 @@ namespace CyvaBex
 				MMFluencyDirectConnector.Current.Disconnect (false);
 				await _navigation.PopAsync ();
 				_drameTia.LogMessage (ex.Message);
+				return;
 			}
 			StartAnimation();
 			_drameTia.LogMessage("pairing");

@@ -82,8 +82,11 @@ namespace CyvaBex
             }
             try
             {
-                var config = JsonConvert.DeserializeObject<MMFluencyDirectServerConfig>(text);
-                if (config == null || string.IsNullOrEmpty(config.RelayServerAddressUri))
+                // The code carries the account; the phone's own certificates come from its settings.
+                var config = FDConfiguration.Current.ServerConfig;
+                config.RelayServerAddressUri = null;
+                JsonConvert.PopulateObject(text, config);
+                if (string.IsNullOrEmpty(config.RelayServerAddressUri))
                 {
                     return null;
                 }

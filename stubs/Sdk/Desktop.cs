@@ -5,6 +5,7 @@
 // the producer's listener through the JNI bridge. Desktop is also the handle that the host and the
 // tests hold on the desktop program: what it received, and what it can send by itself.
 using System;
+using System.IO;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
@@ -277,7 +278,11 @@ namespace JavaSdk
             {
                 DesktopUser user = Users().FirstOrDefault(u => !u.Paired && u.Relay == relay && u.Pin != null && u.Pin == pin);
                 if (user != null)
+                {
                     user.Paired = true;
+                    Directory.CreateDirectory(Path.GetDirectoryName(PairingsFile));
+                    File.AppendAllLines(PairingsFile, new[] { user.AuthorId });
+                }
                 return user;
             }
         }
@@ -285,8 +290,26 @@ namespace JavaSdk
         static List<DesktopUser> Users()
         {
             if (users == null)
+            {
                 users = SdkData.Section("desktopUsers").EnumerateArray().Select(e => new DesktopUser(e)).ToList();
+                var paired = File.Exists(PairingsFile) ? File.ReadAllLines(PairingsFile) : new string[0];
+                foreach (DesktopUser user in users.Where(u => paired.Contains(u.AuthorId)))
+                    user.Paired = true;
+            }
             return users;
+        }
+
+        // The desktop remembers the phones paired with its users from one run to the next, in
+        // $CYVABEX_DESKTOP (default: LocalApplicationData/CyvaBex-desktop).
+        static string PairingsFile
+        {
+            get
+            {
+                string folder = Environment.GetEnvironmentVariable("CYVABEX_DESKTOP");
+                if (string.IsNullOrEmpty(folder))
+                    folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "CyvaBex-desktop");
+                return Path.Combine(folder, "paired.txt");
+            }
         }
 
         internal static void Connected(MMAudioProducer producer)

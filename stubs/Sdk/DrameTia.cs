@@ -75,6 +75,12 @@ namespace JavaSdk
             }
         }
 
+        // The SDK reads from an encrypted file that an enterprise configuration provides whether
+        // logging is wanted; the stand-in has no such file, so logging stays as it is.
+        public static void setLoggingEnabledByEncryptedFile()
+        {
+        }
+
         // Hands the message to the log delegate (MMLogProtocol.log) when logging is on.
         public static void logMessage(string message)
         {

@@ -25,7 +25,8 @@ namespace CyvaBex.Tests
                 RedirectStandardError = true,
                 WorkingDirectory = AppContext.BaseDirectory,
             };
-            start.Environment["CYVABEX_STORAGE"] = Storage;
+            start.Environment["CYVABEX_STORAGE"] = Path.Combine(Storage, "phone");
+            start.Environment["CYVABEX_DESKTOP"] = Path.Combine(Storage, "desktop");
             using (var process = Process.Start(start))
             {
                 var error = process.StandardError.ReadToEndAsync();

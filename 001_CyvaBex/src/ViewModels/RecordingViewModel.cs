@@ -2083,9 +2083,7 @@ namespace CyvaBex.ViewModels
 
         void processCustomButtonDown(FDConfig buttonConfig)
         {
-            // Reads buttonConfig.Action.Type before the null checks on Action below, so a button
-            // config without an action throws here.
-            if (buttonConfig.Action.Type.Equals(FDConfigAction.ActionTypeShortcutRecordingAction))
+            if (buttonConfig.Action?.Type == FDConfigAction.ActionTypeShortcutRecordingAction)
             {
                 _activeRecordingGroup = null;
                 if (buttonConfig.Action != null)
@@ -2133,7 +2131,7 @@ namespace CyvaBex.ViewModels
 
         void processCustomButtonUp(FDConfig buttonConfig)
         {
-            if (buttonConfig.Action.Type.Equals(FDConfigAction.ActionTypeShortcutRecordingAction))
+            if (buttonConfig.Action?.Type == FDConfigAction.ActionTypeShortcutRecordingAction)
             {
                 ButtonReleased();
             }
