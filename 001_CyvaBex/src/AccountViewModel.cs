@@ -137,13 +137,13 @@ namespace CyvaBex
 			}
 			else
 			{
-				//Determine if the unlinked account is still in the list
+				//Determine if the selected account is still in the list
 				var deleted_current = false;
-				// Scans the remaining accounts for another entry with the removed GUID. Only when
-				// none is found is the selection reset.
+				// Scans the remaining accounts for the selected GUID. Only when none is found is
+				// the selection reset.
 				for (int i = 0; i < pa.accounts.Count; i++)
 				{
-					if (pa.accounts[i].GUID.Equals(ac.GUID))
+					if (pa.accounts[i].GUID.Equals(pa.selectedAccountGUID))
 					{
 						deleted_current = true;
 					}

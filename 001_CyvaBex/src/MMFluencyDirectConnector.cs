@@ -88,11 +88,11 @@ namespace CyvaBex
             _audioMeterTable = new AudioMeterTable(-80F);
             _compressionIsUpdated = false;
 
-            // An empty history is in place at once, so entries can be added before the file load
-            // finishes.
             EventHistoryData = new EventStatistic();
 
-            ReadConnectivityFile();
+            // The history is read before any entry is added, so a write cannot empty the file
+            // first; off the UI thread, whose context the read's continuations would wait for.
+            Task.Run(ReadConnectivityFile).Wait();
         }
 
         public async Task WriteEventFile()

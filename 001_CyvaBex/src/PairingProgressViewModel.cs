@@ -474,8 +474,10 @@ namespace CyvaBex
 			{
 				return;
 			}
+			// As a background disconnect, so the connector does not reconnect the old account
+			// while the new one pairs.
 			if (MMFluencyDirectConnector.Current.IsConnected ())
-				MMFluencyDirectConnector.Current.Disconnect (false);
+				MMFluencyDirectConnector.Current.Disconnect (true);
 				
 
 			// A null PIN throws here; PairingViewModel always passes its PIN through.

@@ -47,8 +47,10 @@ namespace CyvaBex
 
         public void StartListening()
         {
-            // A second call without StopListening replaces _listener and leaves the earlier one
-            // registered.
+            // Already listening: a second listener would stay registered after StopListening and
+            // keep taking the proximity wake lock.
+            if (_listener != null)
+                return;
             _listener = new SensorEventListener();
             _listener.SensorProximityTypeChanged = OnSensorProximityTypeChanged;
             _sensorManager.RegisterListener(_listener, _proximity, SensorDelay.Normal);

@@ -133,6 +133,7 @@ namespace Android.Content
     {
         public const string ActionChooser = "android.intent.action.CHOOSER";
         public const string ActionSend = "android.intent.action.SEND";
+        public const string ActionView = "android.intent.action.VIEW";
         public const string ExtraEmail = "android.intent.extra.EMAIL";
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraStream = "android.intent.extra.STREAM";
@@ -148,6 +149,12 @@ namespace Android.Content
         public Intent(string action)
         {
             Action = action;
+        }
+
+        public Intent(string action, Android.Net.Uri uri)
+        {
+            Action = action;
+            Data = uri;
         }
 
         public string Action { get; private set; }

@@ -57,7 +57,13 @@ namespace Xamarin.Forms.Platform.Android
 
         public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("isolated storage");
 
-        public void OpenUriAction(Uri uri) => Console.WriteLine("[open uri] " + uri);
+        // As Xamarin.Forms on Android: a VIEW intent for the URI, started in a new task.
+        public void OpenUriAction(Uri uri)
+        {
+            var intent = new global::Android.Content.Intent(global::Android.Content.Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString()));
+            intent.SetFlags(global::Android.Content.ActivityFlags.NewTask);
+            Forms.Context.StartActivity(intent);
+        }
 
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {

@@ -297,6 +297,9 @@ namespace Xamarin.Forms.Platform.Android
                 cell = element as Cell;
             if (cell != null)
             {
+                // As on Android, where the list does not click a disabled cell's row.
+                if (!cell.IsEnabled)
+                    return;
                 if (cell is SwitchCell switchCell)
                 {
                     if (Platform.GetCellView(cell) is SwitchCellView switchView)

@@ -1,9 +1,12 @@
 // Stand-in for the SDK's Java class com/welrevan/mobile/DrameTia (the Java library behind the 005
 // binding), reached only through the JNI bridge. Plain: it keeps the state its callers read
-// (initialised, context, logging on, log delegate) and reads its versions from sdk-data.json.
-// Members are named as in Java; only those the binding's callers use.
+// (initialised, context, logging on, log delegate) and reads its versions from sdk-data.json; it
+// uploads the log files to the upload server stand-in (UploadServer.cs). Members are named as in
+// Java; only those the binding's callers use.
+using System.IO;
 using Android.App;
 using Android.Content;
+using Android.OS;
 using Java.Interop;
 
 namespace JavaSdk
@@ -91,6 +94,31 @@ namespace JavaSdk
             }
             if (target != null)
                 JavaBridge.Call(target, "log", "(Ljava/lang/String;)V", message);
+        }
+
+        // Sends the log files (the app's log folder, mmLogs/<package> in the files folder) with
+        // the connection's credentials for the author, on the network thread. The callback (a
+        // com/welrevan/mobile/MMLogUploaderCallback) gets success() or failed(reason) on the main
+        // thread, where the app's callback shows its alert.
+        public static void uploadEncryptedLogFilesToWelreVanForDebugging(MMServerConnection serverConnection, MMAuthor author, object callback)
+        {
+            string folder;
+            lock (sync)
+            {
+                folder = Path.Combine(context.FilesDir.AbsolutePath, "mmLogs", context.PackageName);
+            }
+            Desktop.Post(() =>
+            {
+                string[] files = Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
+                string refusal = UploadServer.Receive(serverConnection, author, files);
+                UiThread.Post(() =>
+                {
+                    if (refusal == null)
+                        JavaBridge.Call(callback, "success", "()V");
+                    else
+                        JavaBridge.Call(callback, "failed", "(Ljava/lang/String;)V", refusal);
+                });
+            });
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -16,6 +17,9 @@ namespace CyvaBex.Tests
 
         public string Output { get; private set; } = "";
 
+        /// <summary>More environment variables for the app's process, e.g. CYVABEX_SDK_DATA.</summary>
+        public readonly Dictionary<string, string> Environment = new Dictionary<string, string>();
+
         public AppRun Run(params string[] input)
         {
             var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll") + "\"")
@@ -27,6 +31,8 @@ namespace CyvaBex.Tests
             };
             start.Environment["CYVABEX_STORAGE"] = Path.Combine(Storage, "phone");
             start.Environment["CYVABEX_DESKTOP"] = Path.Combine(Storage, "desktop");
+            foreach (var variable in Environment)
+                start.Environment[variable.Key] = variable.Value;
             using (var process = Process.Start(start))
             {
                 var error = process.StandardError.ReadToEndAsync();

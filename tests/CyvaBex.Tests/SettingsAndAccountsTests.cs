@@ -1,0 +1,91 @@
+using System;
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace CyvaBex.Tests
+{
+    /// <summary>
+    /// Jobs 7, 10, 11 and 12 from the start: settings, accounts, the event history and hold to ear,
+    /// against the desktop stand-in and its data file (stubs/Sdk/sdk-data.json).
+    /// </summary>
+    public class SettingsAndAccountsTests
+    {
+        // anna.berg waits on the desktop with PIN 1234 on relay 10, jonas.meier with PIN 4321 on relay 6.
+        static readonly string[] PairAnna = { "tap Get connected to FD Mobile", "tap Continue", "type 123410", "tap Finish", "wait 2500" };
+        const string HoldToEarSwitch = "Hold down button during setup to put app in call audio mode.";
+
+        static string After(AppRun app, string input) => app.Output.Substring(app.Output.IndexOf("> " + input));
+
+        static JObject Settings(AppRun app) => JObject.Parse(File.ReadAllText(Path.Combine(app.Storage, "phone", "settings.json")));
+
+        static JObject Accounts(AppRun app) => JObject.Parse((string)Settings(app)["PAIRED_ACCOUNTS"]);
+
+        [Fact]
+        public void SettingsAreSavedOnLeavingAndWithoutBackgroundModePausingStopsTheRecording()
+        {
+            var app = new AppRun().Run(PairAnna.Concat(new[] { "tap ic_action_settings", "tap Both", "tap Background Mode",
+                "tap Toolbar Position", "tap Top Position", "back" }).ToArray());
+            Assert.True((bool)Settings(app).Properties().Single(p => p.Name.StartsWith("TOOLBAR_TOP_POSITION")).Value);
+
+            app.Run("wait 1000", "tap ic_action_settings", "back", "tap Record", "pause");
+
+            Assert.Contains("(x) Both | Background Mode: off", app.ScreenAfter("tap ic_action_settings"));
+            Assert.Contains("log: User has background recording disabled", After(app, "pause"));
+            Assert.Contains("log: MMAudioProducer#1: disconnect()", After(app, "pause"));
+            Assert.DoesNotContain("notifications: Mobile Microphone", app.Output);
+        }
+
+        [Fact]
+        public void AnAddedAccountIsSwitchedToAndUnlinkingAnotherKeepsTheSelection()
+        {
+            var app = new AppRun().Run(PairAnna).Run("wait 1000", "tap Change", "tap +", "type 432106", "tap Finish", "wait 2500",
+                "tap Change", "tap anna.berg", "wait 1000", "tap Change", "tap jonas.meier", "wait 1000",
+                "tap ic_action_settings", "tap Account details", "tap Unlink", "screen");
+
+            Assert.Contains("Linked to jonas.meier", app.ScreenAfter("wait 2500"));
+            Assert.Contains("Linked to anna.berg", app.ScreenAfter("tap anna.berg"));
+            Assert.Contains("[desktop] registered anna.berg", After(app, "tap anna.berg"));
+            Assert.EndsWith("[checkmark] | jonas.meier | Unlink", app.ScreenAfter("tap Unlink"));
+            string unlink = After(app, "tap Unlink");
+            Assert.DoesNotContain("MMFluencyDirectConnector: Disconnect", unlink.Substring(0, unlink.IndexOf("> screen")));
+            var accounts = Accounts(app);
+            Assert.Equal("jonas.meier", (string)accounts["accounts"].Single()["FDLogin"]);
+            Assert.Equal((string)accounts["accounts"][0]["GUID"], (string)accounts["selectedAccountGUID"]);
+        }
+
+        [Fact]
+        public void TheHistoryIsReadAtTheStartShownFromSettingsAndKeepsSevenDays()
+        {
+            // A history left by earlier starts: one entry on each of seven days, 3 to 9 days ago.
+            var app = new AppRun().Run(PairAnna);
+            var days = Enumerable.Range(3, 7).Select(n => DateTime.Today.AddDays(-n)).ToList();
+            File.WriteAllText(Path.Combine(app.Storage, "phone", "eventHistory.txt"), new JObject(new JProperty("Data", new JObject(
+                days.Select(d => new JProperty(d.ToString("s"), JObject.FromObject(new { Events = new[] { new { Type = "NoNetwork", TimeStamp = d.AddHours(9) } } })))))).ToString());
+
+            app.Run("wait 1000", "tap ic_action_settings", "tap Event history");
+
+            string screen = app.ScreenAfter("tap Event history");
+            Assert.StartsWith("screen: " + DateTime.Today.ToString("M") + " |", screen);
+            Assert.Contains("Connected to accoust relay server", screen);
+            Assert.Contains(" " + days[0].ToString("M") + " | [network_none]", screen);
+            Assert.DoesNotContain(" " + days[6].ToString("M") + " |", screen);
+            var saved = (JObject)JObject.Parse(File.ReadAllText(Path.Combine(app.Storage, "phone", "eventHistory.txt")))["Data"];
+            Assert.Equal(7, saved.Count);
+            Assert.Contains("\"Type\": 2", saved[DateTime.Today.ToString("s")].ToString());
+        }
+
+        [Fact]
+        public void HoldToEarRecordsWhileThePhoneIsNearAndStopsWhenItIsTakenAway()
+        {
+            var app = new AppRun().Run(PairAnna.Concat(new[] { "tap ic_action_settings", "tap " + HoldToEarSwitch, "back", "near", "far" }).ToArray());
+
+            Assert.Contains(HoldToEarSwitch + ": on", app.ScreenAfter("tap " + HoldToEarSwitch));
+            Assert.Contains("log: Proximity NEAR", After(app, "near"));
+            Assert.StartsWith("screen: Recording..", app.ScreenAfter("near"));
+            Assert.Contains("log: MMAudioProducer#1: suspendRecording()", After(app, "far"));
+            Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("far"));
+        }
+    }
+}
