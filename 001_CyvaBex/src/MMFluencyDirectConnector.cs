@@ -1245,10 +1245,10 @@ namespace CyvaBex
             AccountList accounts = FDConfiguration.Current.PairedAccounts;
 
 
-            // Until at least one account is stored, the whole message is replayed every second
-            // through CustomMessageReceived. There is no attempt limit, so the retry repeats for
-            // as long as the account list stays empty.
-            if (accounts.accounts.Count == 0)
+            // Until the account that this connection paired is stored and selected, the whole
+            // message is replayed every second through CustomMessageReceived. There is no attempt
+            // limit, so the retry repeats for as long as that account is not the current one.
+            if (accounts.currentAccount()?.AuthorId != getCurrentAudioProducer().AuthorId)
             {
                 // The continuation runs on a thread-pool thread, not the UI thread.
                 Task.Delay(1000).ContinueWith(t => CustomMessageReceived(json, tag));

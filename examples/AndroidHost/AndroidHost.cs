@@ -124,7 +124,8 @@ namespace AndroidHost
             instrumentation.WaitForIdleSync();
             foreach (string entry in NewLogLines())
                 Report("log: " + entry);
-            Report("screen: " + string.Join(" | ", Screen.Texts()));
+            string loading = Acr.UserDialogs.UserDialogs.Instance.LoadingText;
+            Report("screen: " + (loading == null ? "" : "(" + loading + ") ") + string.Join(" | ", Screen.Texts()));
         }
 
         IEnumerable<string> NewLogLines()

@@ -2,8 +2,8 @@
 // Instrumentation (how the host drives an activity, by Android's own names), notifications and the
 // [Activity] attribute. The phone has the app's permissions granted already (as after an earlier
 // start), so a permission request shows no dialog. Only the members the project's code calls, plus
-// what the host reads: Instrumentation.StartedIntents, NotificationManager.GetActiveNotifications
-// and NotificationManager.Changed, UiAutomation to revoke a permission.
+// what the host reads: Instrumentation.ActivityStarted, NotificationManager.GetActiveNotifications
+// and NotificationManager.Changed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,7 +21,6 @@ namespace Android.App
         Android.Views.Window window;
         Context baseContext;
         int themeResId;
-        bool finishing;
 
         public Activity()
         {
@@ -52,11 +51,6 @@ namespace Android.App
             get { return Window.CurrentFocus; }
         }
 
-        public bool IsFinishing
-        {
-            get { return finishing; }
-        }
-
         // Keeps the theme resource set; the stand-in draws no theme.
         public virtual void SetTheme(int resid)
         {
@@ -80,7 +74,7 @@ namespace Android.App
         }
 
         // The answer comes on the main thread after this returns, as on Android; with no dialog,
-        // since the permissions are granted already (unless revoked through UiAutomation).
+        // since the permissions are granted already.
         public void RequestPermissions(string[] permissions, int requestCode)
         {
             if (requestCode < 0)
@@ -99,10 +93,9 @@ namespace Android.App
             Finish();
         }
 
-        // Marks the activity as finishing; the host then pauses, stops and destroys it.
+        // Android would then pause, stop and destroy the activity; the host here keeps it.
         public virtual void Finish()
         {
-            finishing = true;
         }
 
         protected virtual void OnCreate(Bundle savedInstanceState)
@@ -126,10 +119,6 @@ namespace Android.App
         }
 
         protected virtual void OnStop()
-        {
-        }
-
-        protected virtual void OnDestroy()
         {
         }
 
@@ -161,11 +150,6 @@ namespace Android.App
         internal void PerformStop()
         {
             OnStop();
-        }
-
-        internal void PerformDestroy()
-        {
-            OnDestroy();
         }
     }
 
@@ -203,10 +187,6 @@ namespace Android.App
             }
         }
 
-        public virtual void OnCreate()
-        {
-        }
-
         [Register("android/app/Application$ActivityLifecycleCallbacks")]
         public interface IActivityLifecycleCallbacks : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
         {
@@ -235,58 +215,29 @@ namespace Android.App
 
     // How Android (and a test) drives an app: the Call* methods run a lifecycle step on the main
     // thread and return when it is done (its exception comes back to the caller). Activities that
-    // the app starts are kept in StartedIntents, since this phone has no other apps to run them.
+    // the app starts are only reported through ActivityStarted, since this phone has no other apps
+    // to run them.
     [Register("android/app/Instrumentation", DoNotGenerateAcw = true)]
     public class Instrumentation : Java.Lang.Object
     {
-        static readonly List<Intent> started = new List<Intent>();
-        static readonly UiAutomation uiAutomation = new UiAutomation();
-
         public Instrumentation()
         {
-        }
-
-        // The intents the app has started, oldest first.
-        public static IReadOnlyList<Intent> StartedIntents
-        {
-            get
-            {
-                lock (started)
-                    return started.ToArray();
-            }
         }
 
         // Raised (on the starting thread) when the app starts an activity.
         public static event Action<Intent> ActivityStarted;
 
-        public UiAutomation UiAutomation
-        {
-            get { return uiAutomation; }
-        }
-
         internal static void ExecStartActivity(Context who, Intent intent)
         {
             if (intent == null)
                 throw new Java.Lang.NullPointerException("intent");
-            lock (started)
-                started.Add(intent);
             ActivityStarted?.Invoke(intent);
-        }
-
-        public void RunOnMainSync(Action runner)
-        {
-            UiThread.Run(runner);
         }
 
         // Waits until the main thread has nothing left to do (for at most 10 s).
         public void WaitForIdleSync()
         {
             UiThread.WaitIdle();
-        }
-
-        public void CallApplicationOnCreate(Application app)
-        {
-            UiThread.Run(app.OnCreate);
         }
 
         public void CallActivityOnCreate(Activity activity, Bundle icicle)
@@ -318,37 +269,6 @@ namespace Android.App
         {
             UiThread.Run(activity.PerformStop);
         }
-
-        public void CallActivityOnDestroy(Activity activity)
-        {
-            UiThread.Run(activity.PerformDestroy);
-        }
-    }
-
-    // Grants and revokes the app's runtime permissions, as a test does on Android.
-    [Register("android/app/UiAutomation", DoNotGenerateAcw = true)]
-    public sealed class UiAutomation : Java.Lang.Object
-    {
-        internal UiAutomation()
-        {
-        }
-
-        public void GrantRuntimePermission(string packageName, string permission)
-        {
-            Package(packageName).SetRevoked(permission, false);
-        }
-
-        public void RevokeRuntimePermission(string packageName, string permission)
-        {
-            Package(packageName).SetRevoked(permission, true);
-        }
-
-        static PackageManager Package(string packageName)
-        {
-            if (packageName != PackageManager.App.PackageName)
-                throw new Java.Lang.IllegalArgumentException("Unknown package: " + packageName);
-            return PackageManager.App;
-        }
     }
 
     // What the app's [Activity] says about an activity (the manifest entry on a phone).
@@ -365,7 +285,6 @@ namespace Android.App
 
     public enum NotificationImportance
     {
-        Default = 3,
         Max = 5,
     }
 
@@ -382,31 +301,27 @@ namespace Android.App
         {
             Id = id;
             Name = name;
-            Importance = importance;
         }
 
         public string Id { get; }
         public string Name { get; internal set; }
-        public NotificationImportance Importance { get; }
         public string Description { get; set; }
     }
 
-    // A notification as built; ContentTitle, ContentText and SmallIcon are what it shows.
+    // A notification as built; ContentTitle and ContentText are what it shows (its icon is not kept).
     [Register("android/app/Notification", DoNotGenerateAcw = true)]
     public class Notification : Java.Lang.Object
     {
-        internal Notification(string channelId, string title, string text, int smallIcon)
+        internal Notification(string channelId, string title, string text)
         {
             ChannelId = channelId;
             ContentTitle = title;
             ContentText = text;
-            SmallIcon = smallIcon;
         }
 
         public string ChannelId { get; }
         public string ContentTitle { get; }
         public string ContentText { get; }
-        public int SmallIcon { get; }
         public NotificationVisibility Visibility { get; set; }
 
         public override string ToString()
@@ -420,7 +335,6 @@ namespace Android.App
             readonly string channelId;
             string title;
             string text;
-            int smallIcon;
 
             public Builder(Context context, string channelId)
             {
@@ -441,13 +355,12 @@ namespace Android.App
 
             public Builder SetSmallIcon(int icon)
             {
-                smallIcon = icon;
                 return this;
             }
 
             public Notification Build()
             {
-                return new Notification(channelId, title, text, smallIcon);
+                return new Notification(channelId, title, text);
             }
         }
     }
@@ -496,7 +409,7 @@ namespace Android.App
                         + ", channelId=" + notification.ChannelId + ", id=" + id);
                     return;
                 }
-                active[id] = new StatusBarNotification(id, notification);
+                active[id] = new StatusBarNotification(notification);
             }
             Changed?.Invoke();
         }

@@ -3,7 +3,6 @@
 // AndroidManifest.xml or Properties/AndroidManifest.xml), and the enums the activity attributes
 // use. Only the members the project's code calls.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -38,13 +37,11 @@ namespace Android.Content.PM
     [Register("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
     public class PackageInfo : Java.Lang.Object
     {
-        internal PackageInfo(string packageName, string versionName)
+        internal PackageInfo(string versionName)
         {
-            PackageName = packageName;
             VersionName = versionName;
         }
 
-        public string PackageName { get; }
         public string VersionName { get; }
     }
 
@@ -56,7 +53,6 @@ namespace Android.Content.PM
 
         static readonly Lazy<PackageManager> app = new Lazy<PackageManager>(() => new PackageManager(ReadManifest()));
         readonly XDocument manifest;
-        readonly HashSet<string> revoked = new HashSet<string>();
 
         PackageManager(XDocument manifest)
         {
@@ -91,33 +87,16 @@ namespace Android.Content.PM
             if (packageName != PackageName)
                 throw new NameNotFoundException(packageName);
             string version = (string)manifest?.Root?.Attribute(XName.Get("versionName", AndroidNamespace));
-            return new PackageInfo(packageName, string.IsNullOrEmpty(version) ? "1.0" : version);
+            return new PackageInfo(string.IsNullOrEmpty(version) ? "1.0" : version);
         }
 
-        // A permission is granted if the manifest asks for it (any, without a manifest) and it has
-        // not been revoked.
+        // A permission is granted if the manifest asks for it (any, without a manifest).
         internal bool IsGranted(string permission)
         {
-            lock (revoked)
-            {
-                if (revoked.Contains(permission))
-                    return false;
-            }
             if (manifest == null)
                 return true;
             return manifest.Root.Elements("uses-permission")
                 .Any(e => (string)e.Attribute(XName.Get("name", AndroidNamespace)) == permission);
-        }
-
-        internal void SetRevoked(string permission, bool isRevoked)
-        {
-            lock (revoked)
-            {
-                if (isRevoked)
-                    revoked.Add(permission);
-                else
-                    revoked.Remove(permission);
-            }
         }
 
         static XDocument ReadManifest()

@@ -101,22 +101,6 @@ namespace Android.Content.Res
             }
         }
 
-        public string GetResourceName(int id)
-        {
-            Entry entry = Find(id);
-            return PackageManager.App.PackageName + ":" + entry.Type + "/" + entry.Name;
-        }
-
-        public string GetResourceTypeName(int id)
-        {
-            return Find(id).Type;
-        }
-
-        public string GetResourceEntryName(int id)
-        {
-            return Find(id).Name;
-        }
-
         // The stand-in's own: the path of the file behind a file resource (a layout, drawable,
         // raw or xml file), for the layout inflater and bitmap decoder.
         public string GetResourceFile(int id)
@@ -265,20 +249,17 @@ namespace Android.Content.Res
         }
     }
 
-    // A color for every state; the callers give one color for all.
+    // A color for every state; the callers give one color for all, which nothing here reads.
     [Register("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
     public class ColorStateList : Java.Lang.Object
     {
-        ColorStateList(int defaultColor)
+        ColorStateList()
         {
-            DefaultColor = defaultColor;
         }
 
         public static ColorStateList ValueOf(Android.Graphics.Color color)
         {
-            return new ColorStateList(color.ToArgb());
+            return new ColorStateList();
         }
-
-        public int DefaultColor { get; }
     }
 }

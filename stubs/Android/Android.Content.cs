@@ -110,8 +110,7 @@ namespace Android.Content
             Android.App.Instrumentation.ExecStartActivity(this, intent);
         }
 
-        // Granted if the manifest asks for the permission and it has not been revoked (see
-        // Android.App.UiAutomation).
+        // Granted if the manifest asks for the permission.
         public virtual Permission CheckSelfPermission(string permission)
         {
             return PackageManager.App.IsGranted(permission) ? Permission.Granted : Permission.Denied;
@@ -211,29 +210,6 @@ namespace Android.Content
         {
             extras[name] = value;
             return this;
-        }
-
-        public bool HasExtra(string name)
-        {
-            return extras.ContainsKey(name);
-        }
-
-        public string GetStringExtra(string name)
-        {
-            object value;
-            return extras.TryGetValue(name, out value) ? value as string : null;
-        }
-
-        public string[] GetStringArrayExtra(string name)
-        {
-            object value;
-            return extras.TryGetValue(name, out value) ? value as string[] : null;
-        }
-
-        public Java.Lang.Object GetParcelableExtra(string name)
-        {
-            object value;
-            return extras.TryGetValue(name, out value) ? value as Java.Lang.Object : null;
         }
 
         // The system's "share via" chooser around the target; the target's URI grants go with it,

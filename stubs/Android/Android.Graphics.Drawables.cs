@@ -1,7 +1,8 @@
-// Stand-in for Mono.Android's Android.Graphics.Drawables namespace: what a view's background or an
-// image view holds. A state list picks the drawable for the view's current states (pressed,
+// Stand-in for Mono.Android's Android.Graphics.Drawables namespace: what a view's background
+// holds. A state list picks the drawable for the view's current states (pressed,
 // enabled) as Android does. Drawables from app resources: a PNG becomes a BitmapDrawable, an XML
-// <shape> a GradientDrawable with its solid colour, a <selector> a StateListDrawable of its items.
+// <shape> a GradientDrawable, a <selector> a StateListDrawable of its items. Nothing is drawn, so
+// colours are not kept.
 // Only the members the project's code calls.
 using System;
 using System.Collections.Generic;
@@ -40,16 +41,6 @@ namespace Android.Graphics.Drawables
             get { return this; }
         }
 
-        public virtual int IntrinsicWidth
-        {
-            get { return -1; }
-        }
-
-        public virtual int IntrinsicHeight
-        {
-            get { return -1; }
-        }
-
         internal static Drawable FromResource(Resources res, int id)
         {
             string path = res.GetResourceFile(id);
@@ -64,11 +55,7 @@ namespace Android.Graphics.Drawables
             switch (root.Name.LocalName)
             {
                 case "shape":
-                    var shape = new GradientDrawable();
-                    string solid = (string)root.Element("solid")?.Attribute(android + "color");
-                    if (solid != null && solid.StartsWith("#"))
-                        shape.SetColor(Color.ParseColor(solid));
-                    return shape;
+                    return new GradientDrawable();
                 case "selector":
                     var list = new StateListDrawable();
                     foreach (XElement item in root.Elements("item"))
@@ -108,21 +95,12 @@ namespace Android.Graphics.Drawables
     {
         public ColorDrawable(Color color)
         {
-            Color = color;
         }
-
-        public Color Color { get; set; }
     }
 
     [Register("android/graphics/drawable/GradientDrawable", DoNotGenerateAcw = true)]
     public class GradientDrawable : Drawable
     {
-        public Color Color { get; private set; }
-
-        public void SetColor(Color color)
-        {
-            Color = color;
-        }
     }
 
     [Register("android/graphics/drawable/BitmapDrawable", DoNotGenerateAcw = true)]
@@ -130,26 +108,13 @@ namespace Android.Graphics.Drawables
     {
         public BitmapDrawable(Bitmap bitmap)
         {
-            Bitmap = bitmap;
         }
 
         public BitmapDrawable(Resources res, Bitmap bitmap) : this(bitmap)
         {
         }
 
-        public Bitmap Bitmap { get; }
-
         public GravityFlags Gravity { get; set; }
-
-        public override int IntrinsicWidth
-        {
-            get { return Bitmap == null ? -1 : Bitmap.Width; }
-        }
-
-        public override int IntrinsicHeight
-        {
-            get { return Bitmap == null ? -1 : Bitmap.Height; }
-        }
     }
 
     // Shows the first drawable whose state set matches the current state: each positive state in
@@ -171,11 +136,6 @@ namespace Android.Graphics.Drawables
             stateSets.Add(stateSet ?? new int[0]);
             drawables.Add(drawable);
             OnStateChange(GetState());
-        }
-
-        public int StateCount
-        {
-            get { return stateSets.Count; }
         }
 
         public override Drawable Current

@@ -16,32 +16,22 @@ namespace Android.Hardware
 
     public enum SensorStatus
     {
-        NoContact = -1,
-        Unreliable = 0,
-        AccuracyLow = 1,
-        AccuracyMedium = 2,
-        AccuracyHigh = 3,
     }
 
     public enum SensorDelay
     {
-        Fastest = 0,
-        Game = 1,
-        Ui = 2,
         Normal = 3,
     }
 
     [Register("android/hardware/Sensor", DoNotGenerateAcw = true)]
     public sealed class Sensor : Java.Lang.Object
     {
-        internal Sensor(string name, SensorType type, float maximumRange)
+        internal Sensor(SensorType type, float maximumRange)
         {
-            Name = name;
             Type = type;
             MaximumRange = maximumRange;
         }
 
-        public string Name { get; }
         public SensorType Type { get; }
         public float MaximumRange { get; }
     }
@@ -49,20 +39,14 @@ namespace Android.Hardware
     [Register("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
     public class SensorEvent : Java.Lang.Object
     {
-        internal SensorEvent(Sensor sensor, float[] values, SensorStatus accuracy)
+        internal SensorEvent(Sensor sensor, float[] values)
         {
             Sensor = sensor;
             Values = Array.AsReadOnly(values);
-            Accuracy = accuracy;
-            Timestamp = Environment.TickCount64 * 1000000;
         }
 
         public Sensor Sensor { get; }
         public IList<float> Values { get; }
-        public SensorStatus Accuracy { get; }
-
-        // Nanoseconds since the device started.
-        public long Timestamp { get; }
     }
 
     [Register("android/hardware/SensorEventListener", "", "")]
@@ -79,22 +63,12 @@ namespace Android.Hardware
     public sealed class SensorManager : Java.Lang.Object
     {
         static readonly object sync = new object();
-        static readonly Sensor proximity = new Sensor("Proximity sensor", SensorType.Proximity, 5f);
+        static readonly Sensor proximity = new Sensor(SensorType.Proximity, 5f);
         static readonly List<KeyValuePair<ISensorEventListener, Sensor>> listeners = new List<KeyValuePair<ISensorEventListener, Sensor>>();
         static bool near;
 
         internal SensorManager()
         {
-        }
-
-        // Whether something is near the proximity sensor now.
-        internal static bool ProximityNear
-        {
-            get
-            {
-                lock (sync)
-                    return near;
-            }
         }
 
         // The device's sensor of that type, or null if it has none.
@@ -126,12 +100,6 @@ namespace Android.Hardware
                 listeners.Remove(new KeyValuePair<ISensorEventListener, Sensor>(listener, sensor));
         }
 
-        public void UnregisterListener(ISensorEventListener listener)
-        {
-            lock (sync)
-                listeners.RemoveAll(entry => entry.Key == listener);
-        }
-
         // The host's or a test's hand: puts something near the proximity sensor (reading 0 cm) or
         // takes it away (reading the maximum range). Each registered listener gets the change
         // on the main thread; setting the reading it already has sends nothing.
@@ -159,7 +127,7 @@ namespace Android.Hardware
                     if (!listeners.Contains(entry))
                         return;
                 }
-                entry.Key.OnSensorChanged(new SensorEvent(entry.Value, new[] { distance }, SensorStatus.AccuracyHigh));
+                entry.Key.OnSensorChanged(new SensorEvent(entry.Value, new[] { distance }));
             });
         }
     }

@@ -32,19 +32,6 @@ namespace Android.Net
             return new StringUri(uriString);
         }
 
-        // The part before the first ':' (if no '/', '?' or '#' comes first), else null.
-        public string Scheme
-        {
-            get
-            {
-                string text = ToString();
-                int colon = text.IndexOf(':');
-                if (colon <= 0 || text.IndexOfAny(new[] { '/', '?', '#' }, 0, colon) >= 0)
-                    return null;
-                return text.Substring(0, colon);
-            }
-        }
-
         sealed class StringUri : Uri
         {
             readonly string text;

@@ -3,7 +3,6 @@
 // Android 10 (API 29) phone. Only the members the project's code calls. (The main looper is
 // played by UiThread, in Android.OS.UiThread.cs.)
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Android.Runtime;
 using Java.Interop;
@@ -40,7 +39,6 @@ namespace Android.OS
     public enum BuildVersionCodes
     {
         Lollipop = 21,
-        M = 23,
         O = 26,
         Q = 29,
     }
@@ -94,12 +92,11 @@ namespace Android.OS
         ProximityScreenOff = 32,
     }
 
-    // Wake locks keep their held state. The screen is off while a proximity wake lock is held and
-    // the proximity sensor reads near (see Android.Hardware.SensorManager.SetProximity).
+    // Wake locks keep their held state.
     [Register("android/os/PowerManager", DoNotGenerateAcw = true)]
     public sealed class PowerManager : Java.Lang.Object
     {
-        static readonly List<WakeLock> held = new List<WakeLock>();
+        static readonly object sync = new object();
 
         internal PowerManager()
         {
@@ -107,77 +104,42 @@ namespace Android.OS
 
         public WakeLock NewWakeLock(WakeLockFlags levelAndFlags, string tag)
         {
-            return new WakeLock(levelAndFlags, tag);
-        }
-
-        public bool IsInteractive
-        {
-            get
-            {
-                lock (held)
-                {
-                    foreach (WakeLock wakeLock in held)
-                    {
-                        if ((wakeLock.Flags & WakeLockFlags.ProximityScreenOff) != 0 && Android.Hardware.SensorManager.ProximityNear)
-                            return false;
-                    }
-                    return true;
-                }
-            }
-        }
-
-        // The wake locks held now, for the host to show.
-        public static IReadOnlyList<WakeLock> HeldWakeLocks
-        {
-            get
-            {
-                lock (held)
-                    return held.ToArray();
-            }
+            return new WakeLock(tag);
         }
 
         [Register("android/os/PowerManager$WakeLock", DoNotGenerateAcw = true)]
         public sealed class WakeLock : Java.Lang.Object
         {
-            readonly WakeLockFlags flags;
             readonly string tag;
             bool referenceCounted = true;
             int count;
 
-            internal WakeLock(WakeLockFlags flags, string tag)
+            internal WakeLock(string tag)
             {
-                this.flags = flags;
                 this.tag = tag;
-            }
-
-            internal WakeLockFlags Flags
-            {
-                get { return flags; }
             }
 
             public bool IsHeld
             {
                 get
                 {
-                    lock (held)
+                    lock (sync)
                         return count > 0;
                 }
             }
 
             public void SetReferenceCounted(bool value)
             {
-                lock (held)
+                lock (sync)
                     referenceCounted = value;
             }
 
             public void Acquire()
             {
-                lock (held)
+                lock (sync)
                 {
                     if (referenceCounted || count == 0)
                         count++;
-                    if (count == 1 && !held.Contains(this))
-                        held.Add(this);
                 }
             }
 
@@ -185,7 +147,7 @@ namespace Android.OS
             // throws.
             public void Release()
             {
-                lock (held)
+                lock (sync)
                 {
                     if (count == 0)
                     {
@@ -194,8 +156,6 @@ namespace Android.OS
                         return;
                     }
                     count = referenceCounted ? count - 1 : 0;
-                    if (count == 0)
-                        held.Remove(this);
                 }
             }
 

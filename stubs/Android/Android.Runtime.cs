@@ -4,7 +4,6 @@
 // project's code calls.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Java.Interop;
 
@@ -19,7 +18,6 @@ namespace Android.Runtime
     {
         DoNotTransfer = 0,
         TransferLocalRef = 1,
-        TransferGlobalRef = 2,
         DoNotRegister = 16,
     }
 
@@ -44,7 +42,6 @@ namespace Android.Runtime
         public string Signature { get; set; }
         public string Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
     }
 
     // One JNI argument for the JNIEnv.Call*Method calls; same layout as JniArgumentValue.
@@ -163,8 +160,8 @@ namespace Android.Runtime
         }
 
         // Sets an instance field. An object of the Java SDK stand-in gets it on its public field
-        // or property of that name; an Android object played by a managed peer (a view, say) keeps
-        // the value of its Java-side field here, where GetIntField reads it back.
+        // or property of that name; an Android object played by a managed peer (a view, say) has
+        // no Java-side fields that anything reads here, so the value is dropped.
         public static void SetField(IntPtr jobject, IntPtr jfieldID, int val)
         {
             var id = (JavaFieldId)JavaHandles.ObjectAt(jfieldID);
@@ -174,35 +171,9 @@ namespace Android.Runtime
             if (!JavaClasses.IsInstanceOf(target, id.ClassName))
                 throw new ArgumentException("A Java " + JavaClasses.NameOf(target) + " has no field " + id.ClassName + "." + id.Field + ".");
             if (target is IJavaObject)
-            {
-                lock (peerFields)
-                    peerFields.GetOrCreateValue(target)[id.ClassName + "." + id.Field.Name] = val;
                 return;
-            }
             JavaDispatch.SetField(target, null, id.ClassName, id.Field, val);
         }
-
-        public static int GetIntField(IntPtr jobject, IntPtr jfieldID)
-        {
-            var id = (JavaFieldId)JavaHandles.ObjectAt(jfieldID);
-            object target = JavaHandles.ObjectAt(jobject);
-            if (target == null)
-                throw new ArgumentException("JNIEnv.GetIntField on a null object: " + id.ClassName + "." + id.Field);
-            if (target is IJavaObject)
-            {
-                lock (peerFields)
-                {
-                    object value;
-                    if (peerFields.GetOrCreateValue(target).TryGetValue(id.ClassName + "." + id.Field.Name, out value))
-                        return (int)value;
-                }
-                throw new Java.Lang.NoSuchFieldError(id.ClassName + "." + id.Field + " was never set on this " + JavaClasses.NameOf(target) + ".");
-            }
-            return (int)JavaDispatch.GetField(target, null, id.ClassName, id.Field);
-        }
-
-        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, object>> peerFields =
-            new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, object>>();
 
         // What GetFieldID hands out: a field of a class.
         sealed class JavaFieldId
@@ -250,11 +221,6 @@ namespace Android.Runtime
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod)
         {
             return (bool)Call(jobject, jmethod, null);
-        }
-
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
-        {
-            return (bool)Call(jobject, jmethod, parms);
         }
 
         static object Call(IntPtr jobject, IntPtr jmethod, JValue* parms)
@@ -329,7 +295,6 @@ namespace Android.Runtime
     public sealed class PreserveAttribute : Attribute
     {
         public bool AllMembers;
-        public bool Conditional;
     }
 
     // Marks an int parameter or return value that the binding generator turned into an enum.

@@ -1,27 +1,14 @@
 // Stand-in for Mono.Android's Android.Text namespace: the android.text interfaces that the
 // bindings name, the Editable that holds a TextView's text (each change goes to the view's text
-// watchers), the text-change event arguments and the input types. Only the members the project's
-// code calls or implements.
+// watchers) and the text-change event arguments. Only the members the project's code calls or
+// implements.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
 namespace Android.Text
 {
-    [Flags]
-    public enum InputTypes
-    {
-        Null = 0,
-        ClassText = 1,
-        ClassNumber = 2,
-        ClassPhone = 3,
-        NumberVariationPassword = 16,
-        TextVariationPassword = 128,
-        TextFlagNoSuggestions = 524288,
-    }
-
     [Register("android/text/NoCopySpan")]
     public interface INoCopySpan : IJavaObject, IDisposable, IJavaPeerable
     {
@@ -30,17 +17,9 @@ namespace Android.Text
     [Register("android/text/Editable")]
     public interface IEditable : ICharSequence
     {
-        int Length();
-
         IEditable Replace(int st, int en, ICharSequence text);
 
-        IEditable Insert(int where, ICharSequence text);
-
         IEditable Delete(int st, int en);
-
-        IEditable Append(ICharSequence text);
-
-        void Clear();
     }
 
     [Register("android/text/TextWatcher")]
@@ -96,24 +75,9 @@ namespace Android.Text
             return Replace(st, en, text?.ToString());
         }
 
-        public IEditable Insert(int where, ICharSequence text)
-        {
-            return Replace(where, where, text?.ToString());
-        }
-
         public IEditable Delete(int st, int en)
         {
             return Replace(st, en, "");
-        }
-
-        public IEditable Append(ICharSequence text)
-        {
-            return Replace(this.text.Length, this.text.Length, text?.ToString());
-        }
-
-        public void Clear()
-        {
-            Replace(0, text.Length, "");
         }
 
         public override string ToString()
@@ -124,30 +88,9 @@ namespace Android.Text
 
     public class TextChangedEventArgs : EventArgs
     {
-        public TextChangedEventArgs(IEnumerable<char> text, int start, int before, int after)
-        {
-            Text = text;
-            Start = start;
-            BeforeCount = before;
-            AfterCount = after;
-        }
-
-        public IEnumerable<char> Text { get; }
-
-        public int Start { get; }
-
-        public int BeforeCount { get; }
-
-        public int AfterCount { get; }
     }
 
     public class AfterTextChangedEventArgs : EventArgs
     {
-        public AfterTextChangedEventArgs(IEditable editable)
-        {
-            Editable = editable;
-        }
-
-        public IEditable Editable { get; }
     }
 }

@@ -19,16 +19,12 @@ namespace Android.Util
         {
             WidthPixels = 1080;
             HeightPixels = 1920;
-            DensityDpi = 480;
             Density = 3f;
-            ScaledDensity = 3f;
         }
 
         public int WidthPixels { get; set; }
         public int HeightPixels { get; set; }
-        public int DensityDpi { get; set; }
         public float Density { get; set; }
-        public float ScaledDensity { get; set; }
     }
 
     [Register("android/util/AndroidException", DoNotGenerateAcw = true)]

@@ -10,16 +10,12 @@ namespace Android.Views.InputMethods
     [Flags]
     public enum ShowFlags
     {
-        Implicit = 1,
         Forced = 2,
     }
 
     [Flags]
     public enum HideSoftInputFlags
     {
-        None = 0,
-        ImplicitOnly = 1,
-        NotAlways = 2,
     }
 
     [Register("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
@@ -49,17 +45,6 @@ namespace Android.Views.InputMethods
             bool wasShown = shown;
             shown = false;
             return wasShown;
-        }
-
-        // True while the keyboard is up for a view that still has the focus.
-        public bool IsAcceptingText
-        {
-            get { return shown && servedView != null && servedView.IsFocused; }
-        }
-
-        public bool IsActive(View view)
-        {
-            return view != null && view == servedView && view.IsFocused;
         }
     }
 }

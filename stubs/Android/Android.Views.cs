@@ -24,49 +24,25 @@ namespace Android.Views
     public enum ViewStates
     {
         Visible = 0,
-        Invisible = 4,
-        Gone = 8,
     }
 
     [Flags]
     public enum GravityFlags
     {
-        NoGravity = 0,
-        CenterHorizontal = 1,
-        Left = 3,
-        Right = 5,
         FillHorizontal = 7,
-        CenterVertical = 16,
-        Center = 17,
-        Top = 48,
-        Bottom = 80,
         FillVertical = 112,
-        Fill = 119,
-        Start = 8388611,
-        End = 8388613,
     }
 
     [Flags]
     public enum SoftInput
     {
-        StateUnspecified = 0,
-        AdjustUnspecified = 0,
-        StateUnchanged = 1,
-        StateHidden = 2,
-        StateAlwaysHidden = 3,
-        StateVisible = 4,
-        StateAlwaysVisible = 5,
         AdjustResize = 16,
-        AdjustPan = 32,
-        AdjustNothing = 48,
     }
 
     [Flags]
     public enum WindowManagerFlags
     {
         KeepScreenOn = 128,
-        Fullscreen = 1024,
-        Secure = 8192,
     }
 
     public enum MotionEventActions
@@ -75,16 +51,12 @@ namespace Android.Views
         Up = 1,
         Move = 2,
         Cancel = 3,
-        Outside = 4,
-        PointerDown = 5,
-        PointerUp = 6,
         Mask = 255,
     }
 
     [Flags]
     public enum MetaKeyStates
     {
-        None = 0,
     }
 
     // Xamarin.Android nests this interface in View (View.IOnTouchListener); the project's code names
@@ -98,7 +70,6 @@ namespace Android.Views
     [Register("android/view/ViewParent", "", "")]
     public interface IViewParent : IJavaObject, IDisposable, IJavaPeerable
     {
-        IViewParent Parent { get; }
     }
 
     [Register("android/view/View", DoNotGenerateAcw = true)]
@@ -336,11 +307,6 @@ namespace Android.Views
             this.willNotDraw = willNotDraw;
         }
 
-        public bool WillNotDraw()
-        {
-            return willNotDraw;
-        }
-
         // Asks for a redraw: OnDraw runs once on the main thread, with a canvas of the view's size.
         public void Invalidate()
         {
@@ -371,11 +337,6 @@ namespace Android.Views
             return FindViewTraversal(id);
         }
 
-        public T FindViewById<T>(int id) where T : View
-        {
-            return FindViewById(id) as T;
-        }
-
         internal virtual View FindViewTraversal(int id)
         {
             return this.id == id ? this : null;
@@ -387,11 +348,6 @@ namespace Android.Views
         public bool IsFocused
         {
             get { return focused; }
-        }
-
-        public bool HasFocus
-        {
-            get { return FindFocus() != null; }
         }
 
         public virtual View FindFocus()
@@ -554,11 +510,6 @@ namespace Android.Views
         {
         }
 
-        public bool IsAlive
-        {
-            get { return true; }
-        }
-
         public event EventHandler GlobalLayout;
 
         // Run after a layout pass of the tree (posted by RequestLayout).
@@ -604,16 +555,9 @@ namespace Android.Views
 
         public event EventHandler<ChildViewAddedEventArgs> ChildViewAdded;
 
-        public event EventHandler<ChildViewRemovedEventArgs> ChildViewRemoved;
-
         public void AddView(View child)
         {
             AddView(child, -1, null);
-        }
-
-        public void AddView(View child, int index)
-        {
-            AddView(child, index, null);
         }
 
         public void AddView(View child, LayoutParams @params)
@@ -633,7 +577,7 @@ namespace Android.Views
             children.Insert(index, child);
             child.parent = this;
             OnViewAdded(child);
-            ChildViewAdded?.Invoke(this, new ChildViewAddedEventArgs(this, child));
+            ChildViewAdded?.Invoke(this, new ChildViewAddedEventArgs(child));
             if (Width > 0 || Height > 0)
                 LayoutChild(child);
             RequestLayout();
@@ -655,7 +599,6 @@ namespace Android.Views
             children.RemoveAt(index);
             child.parent = null;
             OnViewRemoved(child);
-            ChildViewRemoved?.Invoke(this, new ChildViewRemovedEventArgs(this, child));
             RequestLayout();
         }
 
@@ -723,7 +666,6 @@ namespace Android.Views
         [Register("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
         public class LayoutParams : Java.Lang.Object
         {
-            public const int FillParent = -1;
             public const int MatchParent = -1;
             public const int WrapContent = -2;
 
@@ -748,78 +690,31 @@ namespace Android.Views
             public MarginLayoutParams(int width, int height) : base(width, height)
             {
             }
-
-            public int LeftMargin { get; set; }
-
-            public int TopMargin { get; set; }
-
-            public int RightMargin { get; set; }
-
-            public int BottomMargin { get; set; }
-
-            public void SetMargins(int left, int top, int right, int bottom)
-            {
-                LeftMargin = left;
-                TopMargin = top;
-                RightMargin = right;
-                BottomMargin = bottom;
-            }
         }
 
         public class ChildViewAddedEventArgs : EventArgs
         {
-            public ChildViewAddedEventArgs(View parent, View child)
+            public ChildViewAddedEventArgs(View child)
             {
-                Parent = parent;
                 Child = child;
             }
 
-            public View Parent { get; }
-
             public View Child { get; }
         }
-
-        public class ChildViewRemovedEventArgs : EventArgs
-        {
-            public ChildViewRemovedEventArgs(View parent, View child)
-            {
-                Parent = parent;
-                Child = child;
-            }
-
-            public View Parent { get; }
-
-            public View Child { get; }
-        }
-    }
-
-    [Register("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
-    public class WindowManagerLayoutParams : ViewGroup.LayoutParams
-    {
-        public WindowManagerLayoutParams() : base(MatchParent, MatchParent)
-        {
-        }
-
-        public WindowManagerFlags Flags { get; set; }
-
-        public SoftInput SoftInputMode { get; set; }
     }
 
     // An activity's window: the decor view (a frame the size of the display) holding the content
-    // frame (id android.R.id.content) that SetContentView fills. The window keeps its flags and soft
-    // input mode; its token is what views in it give as WindowToken.
+    // frame (id android.R.id.content) that SetContentView fills. Nothing here reads its flags or
+    // soft input mode, so they are not kept; its token is what views in it give as WindowToken.
     [Register("android/view/Window", DoNotGenerateAcw = true)]
     public class Window : Java.Lang.Object
     {
-        readonly Context context;
         readonly Android.Widget.FrameLayout decor;
         readonly Android.Widget.FrameLayout content;
-        readonly WindowManagerLayoutParams attributes = new WindowManagerLayoutParams();
         readonly Android.OS.Binder token = new Android.OS.Binder();
 
         public Window(Context context)
         {
-            this.context = context;
             decor = new Android.Widget.FrameLayout(context);
             decor.window = this;
             content = new Android.Widget.FrameLayout(context);
@@ -830,29 +725,14 @@ namespace Android.Views
                 decor.Layout(0, 0, metrics.WidthPixels, metrics.HeightPixels);
         }
 
-        public Context Context
-        {
-            get { return context; }
-        }
-
         internal IBinder Token
         {
             get { return token; }
         }
 
-        public View DecorView
-        {
-            get { return decor; }
-        }
-
         public View CurrentFocus
         {
             get { return decor.FindFocus(); }
-        }
-
-        public WindowManagerLayoutParams Attributes
-        {
-            get { return attributes; }
         }
 
         public void SetContentView(View view)
@@ -868,22 +748,10 @@ namespace Android.Views
 
         public void SetSoftInputMode(SoftInput mode)
         {
-            attributes.SoftInputMode = mode;
         }
 
         public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask)
         {
-            attributes.Flags = (attributes.Flags & ~mask) | (flags & mask);
-        }
-
-        public void AddFlags(WindowManagerFlags flags)
-        {
-            SetFlags(flags, flags);
-        }
-
-        public void ClearFlags(WindowManagerFlags flags)
-        {
-            SetFlags(0, flags);
         }
     }
 
@@ -913,16 +781,6 @@ namespace Android.Views
         protected internal LayoutInflater(Context context)
         {
             this.context = context;
-        }
-
-        public static LayoutInflater From(Context context)
-        {
-            return (LayoutInflater)context.GetSystemService(Context.LayoutInflaterService);
-        }
-
-        public Context Context
-        {
-            get { return context; }
         }
 
         public View Inflate(int resource, ViewGroup root)
@@ -1092,25 +950,24 @@ namespace Android.Views
     [Register("android/view/MotionEvent", DoNotGenerateAcw = true)]
     public sealed class MotionEvent : Java.Lang.Object
     {
-        MotionEvent(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
+        MotionEvent(long downTime, long eventTime, MotionEventActions action, float x, float y)
         {
             DownTime = downTime;
             EventTime = eventTime;
             Action = action;
             X = x;
             Y = y;
-            MetaState = metaState;
         }
 
         // Times are in milliseconds of the device's uptime clock (here Environment.TickCount64).
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
         {
-            return new MotionEvent(downTime, eventTime, action, x, y, metaState);
+            return new MotionEvent(downTime, eventTime, action, x, y);
         }
 
         public static MotionEvent Obtain(MotionEvent other)
         {
-            return new MotionEvent(other.DownTime, other.EventTime, other.Action, other.X, other.Y, other.MetaState);
+            return new MotionEvent(other.DownTime, other.EventTime, other.Action, other.X, other.Y);
         }
 
         public long DownTime { get; }
@@ -1128,13 +985,6 @@ namespace Android.Views
 
         public float Y { get; }
 
-        public MetaKeyStates MetaState { get; }
-
-        public int PointerCount
-        {
-            get { return 1; }
-        }
-
         public float GetX()
         {
             return X;
@@ -1143,10 +993,6 @@ namespace Android.Views
         public float GetY()
         {
             return Y;
-        }
-
-        public void Recycle()
-        {
         }
 
         public override string ToString()
@@ -1472,19 +1318,9 @@ namespace Android.Views
             get { return 0; }
         }
 
-        public bool OnTouchEvent(MotionEvent e)
-        {
-            return true;
-        }
-
         [Register("android/view/ScaleGestureDetector$OnScaleGestureListener", "", "")]
         public interface IOnScaleGestureListener : IJavaObject, IDisposable, IJavaPeerable
         {
-            bool OnScale(ScaleGestureDetector detector);
-
-            bool OnScaleBegin(ScaleGestureDetector detector);
-
-            void OnScaleEnd(ScaleGestureDetector detector);
         }
 
         [Register("android/view/ScaleGestureDetector$SimpleOnScaleGestureListener", DoNotGenerateAcw = true)]
@@ -1493,15 +1329,6 @@ namespace Android.Views
             public virtual bool OnScale(ScaleGestureDetector detector)
             {
                 return false;
-            }
-
-            public virtual bool OnScaleBegin(ScaleGestureDetector detector)
-            {
-                return true;
-            }
-
-            public virtual void OnScaleEnd(ScaleGestureDetector detector)
-            {
             }
         }
     }

@@ -1,6 +1,6 @@
-// Stand-in for Mono.Android's Android.Webkit namespace: a WebView that keeps what it was asked to
-// load (a URL, or HTML with its base URL); nothing renders it. Only the members the project's
-// code calls.
+// Stand-in for Mono.Android's Android.Webkit namespace: a WebView; nothing renders it or reads
+// what it was asked to load (a URL, or HTML with its base URL), so that is not kept. Only the
+// members the project's code calls.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -24,21 +24,12 @@ namespace Android.Webkit
         {
         }
 
-        public string Url { get; private set; }
-
-        // The HTML last loaded with LoadDataWithBaseURL (null after LoadUrl).
-        internal string Data { get; private set; }
-
         public void LoadUrl(string url)
         {
-            Url = url;
-            Data = null;
         }
 
         public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl)
         {
-            Url = baseUrl ?? "about:blank";
-            Data = data;
         }
     }
 }

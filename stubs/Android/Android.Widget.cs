@@ -1,14 +1,13 @@
 // Stand-in for Mono.Android's Android.Widget namespace: the android.widget views the app and the
 // Forms renderers use. A TextView keeps its text in an Editable whose every change goes to the
-// text watchers (AddTextChangedListener and the BeforeTextChanged/TextChanged/AfterTextChanged
-// events) as on Android; check boxes and radio buttons toggle when clicked, and a RadioGroup keeps
-// one of its buttons checked; a ListView shows the rows its adapter gives. Only the members the
-// project's code calls.
+// text watchers (AddTextChangedListener and the BeforeTextChanged/AfterTextChanged events) as on
+// Android; check boxes and radio buttons toggle when clicked, and a RadioGroup keeps one of its
+// buttons checked; a ListView shows the rows its adapter gives. Only the members the project's
+// code calls.
 using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
@@ -31,9 +30,7 @@ namespace Android.Widget
         readonly List<ITextWatcher> watchers = new List<ITextWatcher>();
         TextChangedEvents events;
         EventHandler<TextChangedEventArgs> beforeTextChanged;
-        EventHandler<TextChangedEventArgs> textChanged;
         EventHandler<AfterTextChangedEventArgs> afterTextChanged;
-        bool textIsSelectable;
 
         protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
@@ -74,36 +71,21 @@ namespace Android.Widget
 
         public string Hint { get; set; }
 
-        public GravityFlags Gravity { get; set; }
-
         public float TextSize { get; set; }
-
-        public InputTypes InputType { get; set; }
-
-        public int CurrentTextColor { get; private set; }
-
-        public int HighlightColor { get; private set; }
 
         public ActionMode.ICallback CustomSelectionActionModeCallback { get; set; }
 
-        public bool IsTextSelectable
-        {
-            get { return textIsSelectable; }
-        }
-
+        // Nothing is drawn or selected by hand here, so these are not kept.
         public void SetTextColor(Color color)
         {
-            CurrentTextColor = color.ToArgb();
         }
 
         public void SetHighlightColor(Color color)
         {
-            HighlightColor = color.ToArgb();
         }
 
         public void SetTextIsSelectable(bool selectable)
         {
-            textIsSelectable = selectable;
         }
 
         public void AddTextChangedListener(ITextWatcher watcher)
@@ -116,7 +98,7 @@ namespace Android.Widget
             watchers.Remove(watcher);
         }
 
-        // As in Xamarin.Android, the three events are one text watcher, added with the first handler.
+        // As in Xamarin.Android, the events are one text watcher, added with the first handler.
         public event EventHandler<TextChangedEventArgs> BeforeTextChanged
         {
             add
@@ -125,16 +107,6 @@ namespace Android.Widget
                 AddEvents();
             }
             remove { beforeTextChanged -= value; }
-        }
-
-        public event EventHandler<TextChangedEventArgs> TextChanged
-        {
-            add
-            {
-                textChanged += value;
-                AddEvents();
-            }
-            remove { textChanged -= value; }
         }
 
         public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged
@@ -188,17 +160,16 @@ namespace Android.Widget
 
             public void BeforeTextChanged(Java.Lang.ICharSequence s, int start, int count, int after)
             {
-                owner.beforeTextChanged?.Invoke(owner, new TextChangedEventArgs(s.ToString(), start, count, after));
+                owner.beforeTextChanged?.Invoke(owner, new TextChangedEventArgs());
             }
 
             public void OnTextChanged(Java.Lang.ICharSequence s, int start, int before, int count)
             {
-                owner.textChanged?.Invoke(owner, new TextChangedEventArgs(s.ToString(), start, before, count));
             }
 
             public void AfterTextChanged(IEditable s)
             {
-                owner.afterTextChanged?.Invoke(owner, new AfterTextChangedEventArgs(s));
+                owner.afterTextChanged?.Invoke(owner, new AfterTextChangedEventArgs());
             }
         }
     }
@@ -234,11 +205,6 @@ namespace Android.Widget
                 throw new Java.Lang.RuntimeException("setSpan (" + start + " ... " + stop + ") ends beyond length " + Text.Length);
             SelectionStart = start;
             SelectionEnd = stop;
-        }
-
-        public void SelectAll()
-        {
-            SetSelection(0, Text.Length);
         }
 
         protected override void OnFocusChanged(bool gainFocus)
@@ -356,18 +322,6 @@ namespace Android.Widget
         public ImageView(Context context) : base(context)
         {
         }
-
-        public Drawable Drawable { get; private set; }
-
-        public void SetImageDrawable(Drawable drawable)
-        {
-            Drawable = drawable;
-        }
-
-        public void SetImageBitmap(Bitmap bitmap)
-        {
-            Drawable = bitmap == null ? null : new BitmapDrawable(Resources, bitmap);
-        }
     }
 
     [Register("android/widget/FrameLayout", DoNotGenerateAcw = true)]
@@ -396,8 +350,6 @@ namespace Android.Widget
             public LayoutParams(int width, int height) : base(width, height)
             {
             }
-
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -430,12 +382,7 @@ namespace Android.Widget
 
             public LayoutParams(int width, int height, float weight) : base(width, height)
             {
-                Weight = weight;
             }
-
-            public float Weight { get; set; }
-
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -500,11 +447,6 @@ namespace Android.Widget
             SetCheckedId(id);
         }
 
-        public void ClearCheck()
-        {
-            Check(NoId);
-        }
-
         void OnButtonCheckedChanged(CompoundButton button, bool isChecked)
         {
             if (protectFromCheckedChange)
@@ -529,17 +471,11 @@ namespace Android.Widget
         void SetCheckedId(int id)
         {
             checkedId = id;
-            CheckedChange?.Invoke(this, new CheckedChangeEventArgs(id));
+            CheckedChange?.Invoke(this, new CheckedChangeEventArgs());
         }
 
         public class CheckedChangeEventArgs : EventArgs
         {
-            public CheckedChangeEventArgs(int checkedId)
-            {
-                CheckedId = checkedId;
-            }
-
-            public int CheckedId { get; }
         }
     }
 
@@ -559,10 +495,6 @@ namespace Android.Widget
     public interface IListAdapter : IJavaObject, IDisposable, IJavaPeerable
     {
         int Count { get; }
-
-        Java.Lang.Object GetItem(int position);
-
-        long GetItemId(int position);
 
         View GetView(int position, View convertView, ViewGroup parent);
     }

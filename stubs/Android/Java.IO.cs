@@ -19,11 +19,6 @@ namespace Java.IO
             path = pathname;
         }
 
-        public string Path
-        {
-            get { return path; }
-        }
-
         public string AbsolutePath
         {
             get { return System.IO.Path.GetFullPath(path); }

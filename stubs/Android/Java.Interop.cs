@@ -18,7 +18,6 @@ namespace Java.Interop
         Invalid = 0,
         Local = 1,
         Global = 2,
-        WeakGlobal = 3,
     }
 
     public struct JniObjectReference
@@ -26,15 +25,9 @@ namespace Java.Interop
         public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
         {
             Handle = handle;
-            Type = type;
         }
 
         public IntPtr Handle { get; }
-        public JniObjectReferenceType Type { get; }
-        public bool IsValid
-        {
-            get { return Handle != IntPtr.Zero; }
-        }
     }
 
     // One JNI argument: a union of the Java primitive types and an object handle. Which member
@@ -317,10 +310,7 @@ namespace Java.Interop
     {
         public JavaTypeParametersAttribute(string[] typeParameters)
         {
-            TypeParameters = typeParameters;
         }
-
-        public string[] TypeParameters { get; }
     }
 
     // The generated events share one listener object (the Implementor) per source: the first

@@ -142,16 +142,6 @@ namespace Java.Lang
             get { return _members; }
         }
 
-        protected virtual IntPtr ThresholdClass
-        {
-            get { return _members.JniPeerType.PeerReference.Handle; }
-        }
-
-        protected virtual Type ThresholdType
-        {
-            get { return typeof(Throwable); }
-        }
-
         public void Dispose()
         {
             Dispose(true);

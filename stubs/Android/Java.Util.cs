@@ -3,7 +3,6 @@
 using System;
 using System.Globalization;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Java.Util
 {
@@ -19,20 +18,6 @@ namespace Java.Util
     public class Dictionary : Java.Lang.Object
     {
         protected Dictionary(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-    }
-
-    [Register("java/util/Map", "", "")]
-    public interface IMap : IJavaObject, IDisposable, IJavaPeerable
-    {
-    }
-
-    // A java.util.HashMap: the handle's object is the map the Java side holds.
-    [Register("java/util/HashMap", DoNotGenerateAcw = true)]
-    public class HashMap : Java.Lang.Object, IMap
-    {
-        protected HashMap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
     }
@@ -62,16 +47,6 @@ namespace Java.Util
                 string region = parts.Length > 1 && parts[parts.Length - 1].Length == 2 ? parts[parts.Length - 1].ToUpperInvariant() : "";
                 return new Locale(parts[0], region);
             }
-        }
-
-        public string Language
-        {
-            get { return language; }
-        }
-
-        public string Country
-        {
-            get { return country; }
         }
 
         // "en_US", or "de" for a locale without a country.

@@ -19,7 +19,6 @@ namespace Xamarin.Forms.Platform.Android
             OnResume,
             OnPause,
             OnStop,
-            OnDestroy,
         }
 
         Application application;
@@ -75,12 +74,6 @@ namespace Xamarin.Forms.Platform.Android
         {
             base.OnStop();
             SetState(LifecycleState.OnStop);
-        }
-
-        protected override void OnDestroy()
-        {
-            base.OnDestroy();
-            SetState(LifecycleState.OnDestroy);
         }
 
         public override void OnBackPressed()

@@ -38,28 +38,15 @@ namespace Xamarin.Forms.Platform.Android
         public TElement NewElement { get; }
     }
 
-    public class VisualElementChangedEventArgs : ElementChangedEventArgs<VisualElement>
-    {
-        public VisualElementChangedEventArgs(VisualElement oldElement, VisualElement newElement) : base(oldElement, newElement)
-        {
-        }
-    }
-
     public interface IVisualElementRenderer : IRegisterable, IDisposable
     {
-        VisualElement Element { get; }
-
         AView View { get; }
-
-        event EventHandler<VisualElementChangedEventArgs> ElementChanged;
 
         void SetElement(VisualElement element);
     }
 
     public abstract class VisualElementRenderer<TElement> : AViewGroup, IVisualElementRenderer where TElement : VisualElement
     {
-        EventHandler<VisualElementChangedEventArgs> visualElementChanged;
-
         protected VisualElementRenderer(AContext context) : base(context)
         {
         }
@@ -71,22 +58,9 @@ namespace Xamarin.Forms.Platform.Android
 
         public TElement Element { get; private set; }
 
-        VisualElement IVisualElementRenderer.Element
-        {
-            get { return Element; }
-        }
-
         AView IVisualElementRenderer.View
         {
             get { return this; }
-        }
-
-        public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged;
-
-        event EventHandler<VisualElementChangedEventArgs> IVisualElementRenderer.ElementChanged
-        {
-            add { visualElementChanged += value; }
-            remove { visualElementChanged -= value; }
         }
 
         void IVisualElementRenderer.SetElement(VisualElement element)
@@ -109,12 +83,10 @@ namespace Xamarin.Forms.Platform.Android
                 element.FocusChangeRequested += OnFocusChangeRequested;
             }
             OnElementChanged(new ElementChangedEventArgs<TElement>(oldElement, element));
-            visualElementChanged?.Invoke(this, new VisualElementChangedEventArgs(oldElement, element));
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
         {
-            ElementChanged?.Invoke(this, e);
         }
 
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -24,12 +24,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     public static class Screen
     {
-        // The page on the screen: the innermost current page (null before LoadApplication).
-        public static Page CurrentPage
-        {
-            get { return OnUi(() => Platform.Current?.ShownPage); }
-        }
-
         // What the screen shows, in order: the page title (in a NavigationPage's bar, when shown),
         // the toolbar items, then the visible texts of the page. An element with a renderer shows
         // its native views' texts; a web view the words of its HTML; a switch reads "Text: on" or
@@ -56,19 +50,6 @@ namespace Xamarin.Forms.Platform.Android
             });
         }
 
-        // The visible elements and cells of the page, in tree order, for the host to pick from
-        // (a button that shows only an image has no text to find it by).
-        public static IReadOnlyList<object> Elements()
-        {
-            return OnUi(() =>
-            {
-                Page page = Platform.Current?.ShownPage;
-                if (page == null)
-                    return new List<object>();
-                return Targets(page).Select(t => (object)t.Cell ?? t.Element).Distinct().ToList();
-            });
-        }
-
         // Taps the visible element (or native view, cell, toolbar item) whose text, picture name or
         // AutomationId is the given one.
         public static void Tap(string textOrAutomationId)
@@ -85,22 +66,11 @@ namespace Xamarin.Forms.Platform.Android
             });
         }
 
-        // Taps the given visible element or cell.
-        public static void Tap(object elementOrCell)
-        {
-            OnUi(() => Tap(Find(elementOrCell)));
-        }
-
         // Presses the element for the given time, then releases it: a touch Down, the wait (during
         // which the main thread runs, so a long press can fire), a touch Up.
         public static void Hold(string textOrAutomationId, int milliseconds)
         {
             Hold(OnUi(() => Find(textOrAutomationId)), milliseconds);
-        }
-
-        public static void Hold(object elementOrCell, int milliseconds)
-        {
-            Hold(OnUi(() => Find(elementOrCell)), milliseconds);
         }
 
         static void Tap(Target target)
@@ -194,31 +164,6 @@ namespace Xamarin.Forms.Platform.Android
                 if (activity == null)
                     throw new InvalidOperationException("There is no activity.");
                 activity.OnBackPressed();
-            });
-        }
-
-        // The back arrow of the navigation bar: pops the page, as Xamarin.Forms' bar does (the page's
-        // OnBackButtonPressed is not asked). Only when the bar shows the arrow.
-        public static void Up()
-        {
-            OnUi(() =>
-            {
-                Page page = Platform.Current?.ShownPage;
-                var navigation = page?.Parent as NavigationPage;
-                if (navigation == null || navigation.StackDepth < 2 || !NavigationPage.GetHasNavigationBar(page) || !NavigationPage.GetHasBackButton(page))
-                    throw new InvalidOperationException("The navigation bar shows no back arrow.");
-                navigation.PopAsync();
-            });
-        }
-
-        // The native view of the element's renderer, or of the cell; null when it has none.
-        public static AView NativeView(object elementOrCell)
-        {
-            return OnUi(() =>
-            {
-                if (elementOrCell is Cell cell)
-                    return Platform.GetCellView(cell);
-                return Platform.GetRenderer(elementOrCell as VisualElement)?.View;
             });
         }
 
@@ -346,20 +291,6 @@ namespace Xamarin.Forms.Platform.Android
                     return target;
             }
             throw new ArgumentException("Nothing on the screen shows \"" + textOrAutomationId + "\".", nameof(textOrAutomationId));
-        }
-
-        static Target Find(object elementOrCell)
-        {
-            Page page = Platform.Current?.ShownPage;
-            if (page != null)
-            {
-                foreach (Target target in Targets(page))
-                {
-                    if (target.Element == elementOrCell || target.Cell == elementOrCell)
-                        return target;
-                }
-            }
-            throw new ArgumentException(elementOrCell + " is not on the screen.", nameof(elementOrCell));
         }
 
         static AView NativeWithText(AView view, string text)

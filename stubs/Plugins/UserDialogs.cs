@@ -1,7 +1,6 @@
 // Stand-in for the Acr.UserDialogs package (not served): the loading overlay. The dialogs are
-// part of the phone's screen, so this keeps what is shown (LoadingText) for the host to read and
-// raises LoadingChanged when it changes. Only the members the app calls.
-using System;
+// part of the phone's screen, so this keeps what is shown (LoadingText) for the host to print.
+// Only the members the app calls.
 
 namespace Acr.UserDialogs
 {
@@ -19,8 +18,6 @@ namespace Acr.UserDialogs
         /// The loading text on screen, or null when no loading overlay is shown.
         /// </summary>
         string LoadingText { get; }
-
-        event EventHandler LoadingChanged;
     }
 
     public static class UserDialogs
@@ -46,8 +43,6 @@ namespace Acr.UserDialogs
     {
         volatile string _loadingText;
 
-        public event EventHandler LoadingChanged;
-
         public string LoadingText
         {
             get { return _loadingText; }
@@ -56,13 +51,11 @@ namespace Acr.UserDialogs
         public void ShowLoading(string title = null, MaskType? maskType = null)
         {
             _loadingText = title ?? string.Empty;
-            LoadingChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void HideLoading()
         {
             _loadingText = null;
-            LoadingChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }

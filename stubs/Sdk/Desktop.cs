@@ -2,8 +2,9 @@
 // com/welrevan/mobile/MMAudioProducer talks to over the network. Plain: the relays, the desktop's
 // users, its button configuration, recording triggers and custom messages come from sdk-data.json;
 // what the desktop sends to a phone goes out on one background thread (the network), in order, to
-// the producer's listener through the JNI bridge. Desktop is also the handle that the host and the
-// tests hold on the desktop program: what it received, and what it can send by itself.
+// the producer's listener through the JNI bridge. Desktop is also the handle that the host holds
+// on the desktop program: what it can send by itself. What it receives it writes to the console
+// ("[desktop] ..." lines).
 using System;
 using System.IO;
 using System.Collections.Concurrent;
@@ -19,19 +20,17 @@ namespace JavaSdk
     // A button press as the desktop received it (ButtonPressInfo from the phone).
     public sealed class ButtonPress
     {
-        public ButtonPress(int buttonId, bool isReleased, string action, string json)
+        public ButtonPress(int buttonId, bool isReleased, string action)
         {
             ButtonId = buttonId;
             IsReleased = isReleased;
             Action = action;
-            Json = json;
         }
 
         public int ButtonId { get; }
         public bool IsReleased { get; }
         // The DisplayName of the configured action for that button, or null if none is configured.
         public string Action { get; }
-        public string Json { get; }
 
         public override string ToString()
         {
@@ -77,58 +76,9 @@ namespace JavaSdk
     {
         static readonly object sync = new object();
         static readonly List<MMAudioProducer> connected = new List<MMAudioProducer>();
-        static readonly List<ButtonPress> buttonPresses = new List<ButtonPress>();
-        static readonly List<string> received = new List<string>();
         static List<DesktopUser> users;
-        static long audioReceivedMs;
         static BlockingCollection<Action> network;
         static Thread networkThread;
-
-        // Every button press the desktop received, oldest first.
-        public static IReadOnlyList<ButtonPress> ButtonPresses
-        {
-            get { lock (sync) return buttonPresses.ToArray(); }
-        }
-
-        public static ButtonPress LastButtonPress
-        {
-            get { lock (sync) return buttonPresses.LastOrDefault(); }
-        }
-
-        // Other things the phone sent: remote log lines, device lists, VU data, devices connected
-        // and disconnected, recording groups; each "kind: text".
-        public static IReadOnlyList<string> Received
-        {
-            get { lock (sync) return received.ToArray(); }
-        }
-
-        // How much audio (in ms) the desktop has received from registered phones.
-        public static long AudioReceivedMs
-        {
-            get { lock (sync) return audioReceivedMs; }
-        }
-
-        public static bool IsPhoneConnected
-        {
-            get { return Producers().Any(p => p.isConnected()); }
-        }
-
-        // A phone is registered as an audio consumer's source (paired with a desktop user).
-        public static bool IsPhoneRegistered
-        {
-            get { return Producers().Any(p => p.isPaired()); }
-        }
-
-        public static bool IsPhoneRecording
-        {
-            get { return Producers().Any(p => p.isRecording()); }
-        }
-
-        // The recording group of the registered phone, or null when none is registered.
-        public static string RecordingGroup
-        {
-            get { return Producers().Where(p => p.isPaired()).Select(p => p.getCurrentRecordingGroup()).FirstOrDefault(); }
-        }
 
         // Sends the custom message with this messageName from the "customMessages" section to
         // every registered phone; "{field}" values are filled from the phone's desktop user.
@@ -143,19 +93,6 @@ namespace JavaSdk
                 count++;
             }
             Log("sent " + messageName + " to " + count + " phone(s)");
-            return count;
-        }
-
-        // Sends a custom message given as JSON to every registered phone.
-        public static int SendCustomMessageJson(string json)
-        {
-            int count = 0;
-            foreach (MMAudioProducer producer in Producers().Where(p => p.isPaired()))
-            {
-                producer.SendFromDesktop("customMessageReceived", json);
-                count++;
-            }
-            Log("sent custom message " + json + " to " + count + " phone(s)");
             return count;
         }
 
@@ -185,20 +122,6 @@ namespace JavaSdk
             return count;
         }
 
-        // The desktop lets go of the registered phones (for example its user logged off): each
-        // stays connected to the relay, unpaired, and gets unregisterAudioConsumer.
-        public static int UnregisterPhones()
-        {
-            int count = 0;
-            foreach (MMAudioProducer producer in Producers().Where(p => p.isPaired()))
-            {
-                producer.UnregisterFromDesktop();
-                count++;
-            }
-            Log("unregistered " + count + " phone(s)");
-            return count;
-        }
-
         // Waits until everything sent to the phones so far has been delivered. On the network
         // thread itself (inside a listener call) there is nothing to wait for.
         public static bool Flush(int timeoutMs = 5000)
@@ -210,25 +133,6 @@ namespace JavaSdk
                 Post(() => done.Set());
                 return done.Wait(timeoutMs);
             }
-        }
-
-        // Back to the data file as it is now: connections dropped without notice, pairings made in
-        // this process, presses and received messages forgotten. For tests.
-        public static void Reset()
-        {
-            foreach (MMAudioProducer producer in Producers())
-                producer.DropFromDesktop();
-            Flush();
-            lock (sync)
-            {
-                connected.Clear();
-                buttonPresses.Clear();
-                received.Clear();
-                audioReceivedMs = 0;
-                users = null;
-            }
-            SdkData.Reload();
-            Microphone.Reload();
         }
 
         // --- what the producers use ---
@@ -371,23 +275,13 @@ namespace JavaSdk
                 if (config.GetProperty("Trigger").GetProperty("Button").GetInt32() == buttonId)
                     action = config.GetProperty("Action").GetProperty("DisplayName").GetString();
             }
-            var press = new ButtonPress(buttonId, isReleased, action, json);
-            lock (sync)
-                buttonPresses.Add(press);
+            var press = new ButtonPress(buttonId, isReleased, action);
             Log("received " + press);
         }
 
         internal static void Receive(string kind, string text)
         {
-            lock (sync)
-                received.Add(kind + ": " + text);
             Log("received " + kind + ": " + text);
-        }
-
-        internal static void ReceiveAudio(long ms)
-        {
-            lock (sync)
-                audioReceivedMs += ms;
         }
 
         static JsonElement CustomMessage(string messageName)

@@ -444,18 +444,14 @@ namespace JavaSdk
             Desktop.Post(() =>
             {
                 int lag = (int)(DateTime.UtcNow - captured).TotalMilliseconds;
-                bool toDesktop;
                 lock (sync)
                 {
                     if (current != session)
                         return;
                     lagMs = lag;
-                    toDesktop = paired;
-                    if (toDesktop)
+                    if (paired)
                         consumerTimeMs += ms;
                 }
-                if (toDesktop)
-                    Desktop.ReceiveAudio(ms);
             });
         }
 
@@ -486,35 +482,6 @@ namespace JavaSdk
                 Microphone.Close(this);
                 Notify("stopRecordingRequestNotification", info);
             }
-        }
-
-        internal void UnregisterFromDesktop()
-        {
-            DesktopUser was;
-            lock (sync)
-            {
-                if (!paired)
-                    return;
-                was = user;
-                paired = false;
-                user = null;
-                session++;
-            }
-            Notify("unregisterAudioConsumer", Desktop.ConsumerInfo(was));
-        }
-
-        // Connection gone without a word to the listener (Desktop.Reset).
-        internal void DropFromDesktop()
-        {
-            lock (sync)
-            {
-                connected = false;
-                paired = false;
-                user = null;
-                session++;
-                StopRecording();
-            }
-            Microphone.Close(this);
         }
 
         // Sends to the listener on the network thread, whatever happens to the connection.

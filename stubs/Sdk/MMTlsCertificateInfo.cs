@@ -1,7 +1,7 @@
 // Stand-in for the SDK's Java class com/welrevan/mobile/MMTlsCertificateInfo (the Java library
 // behind the 005 binding), reached only through the JNI bridge. Plain: it keeps the client
-// certificate, key, private phrase, CA certificate and TLS folder that MMAudioProducer.connect
-// presents to the relay.
+// certificate, key and CA certificate that MMAudioProducer.connect presents to the relay (the
+// private phrase and TLS folder are given too, but nothing here reads them).
 using Java.Interop;
 
 namespace JavaSdk
@@ -13,15 +13,11 @@ namespace JavaSdk
         {
             CertFile = certFile;
             KeyFile = keyFile;
-            ClientPrivatePhrase = clientPrivatePhrase;
             CaCertFile = caCertFile;
-            TlsFolder = tlsFolder;
         }
 
         public string CertFile { get; }
         public string KeyFile { get; }
-        public string ClientPrivatePhrase { get; }
         public string CaCertFile { get; }
-        public string TlsFolder { get; }
     }
 }

@@ -28,18 +28,6 @@ namespace JavaSdk
             get { return SdkData.Section("microphone").GetProperty("floorDb").GetSingle(); }
         }
 
-        public static int SampleRate
-        {
-            get
-            {
-                lock (sync)
-                {
-                    LoadSamples();
-                    return sampleRate;
-                }
-            }
-        }
-
         // The producer gets OnAudio calls until Close.
         public static void Open(MMAudioProducer producer)
         {
@@ -69,16 +57,6 @@ namespace JavaSdk
                     timer.Dispose();
                     timer = null;
                 }
-            }
-        }
-
-        // Reads the WAV file again on the next Open.
-        public static void Reload()
-        {
-            lock (sync)
-            {
-                if (recorders.Count == 0)
-                    samples = null;
             }
         }
 

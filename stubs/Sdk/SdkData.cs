@@ -27,12 +27,6 @@ namespace JavaSdk
             return JsonDocument.Parse(File.ReadAllText(FilePath));
         }
 
-        // Reads the data file again on next use.
-        public static void Reload()
-        {
-            document = new Lazy<JsonDocument>(Load);
-        }
-
         // A file named in the data file, beside the data file.
         public static string FileBeside(string name)
         {

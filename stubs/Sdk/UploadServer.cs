@@ -2,10 +2,9 @@
 // (DrameTia.uploadEncryptedLogFilesToWelreVanForDebugging). Plain, on this machine: its address and
 // the accounts it accepts come from the "uploadServer" section of sdk-data.json. It refuses a
 // connection to another address, one without credentials and one whose login, password and
-// location are not an account's; else it takes the log files and keeps what it received for the
-// host and the tests.
+// location are not an account's; else it takes the log files and writes what it received to the
+// console ("[upload server] ..." lines).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
 
@@ -35,15 +34,6 @@ namespace JavaSdk
 
     public static class UploadServer
     {
-        static readonly object sync = new object();
-        static readonly List<LogUpload> uploads = new List<LogUpload>();
-
-        // Every upload the server took, oldest first.
-        public static IReadOnlyList<LogUpload> Uploads
-        {
-            get { lock (sync) return uploads.ToArray(); }
-        }
-
         // Takes the files over the connection for the author; null when taken, else why refused.
         internal static string Receive(MMServerConnection connection, MMAuthor author, string[] files)
         {
@@ -71,8 +61,6 @@ namespace JavaSdk
                 }
             }
             var upload = new LogUpload(author.fdUserName, author.CdsHome, files.Length, bytes);
-            lock (sync)
-                uploads.Add(upload);
             Log("received " + upload);
             return null;
         }
