@@ -82,25 +82,17 @@ namespace CyvaBex.Tests
         }
 
         [Fact]
-        public void A_missing_method_names_itself()
+        public void A_missing_method_field_or_class_names_itself()
         {
-            var e = Assert.Throws<Java.Lang.NoSuchMethodError>(() => CoreDrameTia.IsSpeechRecognitionSupported);
-            Assert.Equal("com/welrevan/mobile/DrameTia.isSpeechRecognitionSupported()Z", e.Message);
-        }
+            var method = Assert.Throws<Java.Lang.NoSuchMethodError>(() => CoreDrameTia.IsSpeechRecognitionSupported);
+            Assert.Equal("com/welrevan/mobile/DrameTia.isSpeechRecognitionSupported()Z", method.Message);
 
-        [Fact]
-        public void A_missing_field_names_itself()
-        {
-            var e = Assert.Throws<Java.Lang.NoSuchFieldError>(() => CoreDrameTia.MaxFddmZipSize);
-            Assert.Contains("com/welrevan/mobile/DrameTia.maxFddmZipSize", e.Message);
-        }
+            var field = Assert.Throws<Java.Lang.NoSuchFieldError>(() => CoreDrameTia.MaxFddmZipSize);
+            Assert.Contains("com/welrevan/mobile/DrameTia.maxFddmZipSize", field.Message);
 
-        [Fact]
-        public void A_missing_class_names_itself()
-        {
-            var e = Assert.Throws<Java.Lang.NoClassDefFoundError>(
+            var type = Assert.Throws<Java.Lang.NoClassDefFoundError>(
                 () => new Com.Welrevan.Mobile.Assistant.Internal.GrammarsDiff(new Dictionary<string, string>(), null));
-            Assert.Equal("com/welrevan/mobile/assistant/internal/GrammarsDiff", e.Message);
+            Assert.Equal("com/welrevan/mobile/assistant/internal/GrammarsDiff", type.Message);
         }
     }
 }
