@@ -60,7 +60,7 @@ namespace AndroidHost
 
         /// <summary>
         /// One line of input: tap TEXT, hold TEXT MS, type TEXT, back, pause, resume, near, far,
-        /// camera FILE, desktop MESSAGE|start|stop, wait MS, screen.
+        /// camera FILE, desktop MESSAGE|start|stop, wait MS, until TEXT, screen.
         /// </summary>
         public void Do(string line)
         {
@@ -107,6 +107,11 @@ namespace AndroidHost
                     break;
                 case "wait":
                     Thread.Sleep(int.Parse(rest));
+                    break;
+                case "until":
+                    // As a person watches the screen: until it shows the text, for at most 40 s.
+                    for (int waited = 0; waited < 40000 && !string.Join(" | ", Screen.Texts()).Contains(rest); waited += 100)
+                        Thread.Sleep(100);
                     break;
                 case "screen":
                     break;

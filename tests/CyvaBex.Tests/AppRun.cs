@@ -13,6 +13,9 @@ namespace CyvaBex.Tests
     /// </summary>
     public class AppRun
     {
+        // anna.berg waits on the desktop with PIN 1234; 10 is the index of her relay.
+        public static readonly string[] PairAnna = { "tap Get connected to FD Mobile", "tap Continue", "type 123410", "tap Finish", "until Linked to anna.berg" };
+
         public readonly string Storage = Path.Combine(Path.GetTempPath(), "cyvabex-run", Guid.NewGuid().ToString());
 
         public string Output { get; private set; } = "";
@@ -46,6 +49,9 @@ namespace CyvaBex.Tests
             }
             return this;
         }
+
+        /// <summary>What the app printed from the given input line on.</summary>
+        public string After(string input) => Output.Substring(Output.IndexOf("> " + input));
 
         /// <summary>The last screen the app showed after the given input line, or after the start.</summary>
         public string ScreenAfter(string input = null)

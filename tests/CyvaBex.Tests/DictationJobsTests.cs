@@ -9,17 +9,12 @@ namespace CyvaBex.Tests
     /// </summary>
     public class DictationJobsTests
     {
-        // anna.berg waits on the desktop with PIN 1234; 10 is the index of her relay.
-        static readonly string[] PairAnna = { "tap Get connected to FD Mobile", "tap Continue", "type 123410", "tap Finish", "wait 2500" };
-
         static AppRun Paired()
         {
-            var app = new AppRun().Run(PairAnna);
-            Assert.Contains("Linked to anna.berg", app.ScreenAfter("wait 2500"));
+            var app = new AppRun().Run(AppRun.PairAnna);
+            Assert.Contains("Linked to anna.berg", app.ScreenAfter("until Linked to anna.berg"));
             return app;
         }
-
-        static string After(AppRun app, string input) => app.Output.Substring(app.Output.IndexOf("> " + input));
 
         [Fact]
         public void PairingByPinSavesTheAccountAndOpensRecording()
@@ -33,12 +28,12 @@ namespace CyvaBex.Tests
         [Fact]
         public void AWrongPinTimesOutWithAnErrorAndLeavingCancelsThePairing()
         {
-            var app = new AppRun().Run("tap Get connected to FD Mobile", "tap Continue", "type 999910", "tap Finish", "wait 27000", "tap Ok",
+            var app = new AppRun().Run("tap Get connected to FD Mobile", "tap Continue", "type 999910", "tap Finish", "until Incorrect PIN", "tap Ok",
                 "type 999910", "tap Finish", "wait 1500", "back");
 
-            Assert.Equal("screen: Error | Incorrect PIN | Ok", app.ScreenAfter("wait 27000"));
+            Assert.Equal("screen: Error | Incorrect PIN | Ok", app.ScreenAfter("until Incorrect PIN"));
             Assert.Equal("screen: Setup | Finish | Enter code", app.ScreenAfter("tap Ok"));
-            Assert.Contains("MMAudioProducer#1: disconnect()", After(app, "back"));
+            Assert.Contains("MMAudioProducer#1: disconnect()", app.After("back"));
             Assert.Equal("screen: Setup | Finish | Enter code", app.ScreenAfter("back"));
             Assert.DoesNotContain("[desktop] registered", app.Output);
         }
@@ -47,9 +42,9 @@ namespace CyvaBex.Tests
         public void PairingByQrCodeSavesTheScannedAccount()
         {
             var app = new AppRun().Run("tap Get connected to FD Mobile", "camera pair-maria.pgm",
-                "tap Scan QR code", "wait 2500");
+                "tap Scan QR code", "until Linked to maria.lopez");
 
-            Assert.Contains("Linked to maria.lopez", app.ScreenAfter("wait 2500"));
+            Assert.Contains("Linked to maria.lopez", app.ScreenAfter("until Linked to maria.lopez"));
             string settings = File.ReadAllText(Path.Combine(app.Storage, "phone", "settings.json"));
             Assert.Contains("\\\"ServerUrl\\\":\\\"https://127.0.0.1:8443\\\"", settings);
             Assert.Contains("\\\"EncryptedPassword\\\":\\\"E78u", settings);
@@ -75,8 +70,8 @@ namespace CyvaBex.Tests
             Assert.Contains("log: RecordingViewModel Start level timer", app.Output);
             Assert.Contains("log: CurrentTransmissionLagInMs=", app.Output);
             Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("screen"));
-            Assert.Contains("[desktop] received recording group: CommandOnly", After(app, "hold M3 1500"));
-            Assert.Contains("log: MMAudioProducer#1: suspendRecording()", After(app, "hold M3 1500"));
+            Assert.Contains("[desktop] received recording group: CommandOnly", app.After("hold M3 1500"));
+            Assert.Contains("log: MMAudioProducer#1: suspendRecording()", app.After("hold M3 1500"));
             Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("hold M3 1500"));
         }
 
@@ -85,9 +80,9 @@ namespace CyvaBex.Tests
         {
             var app = Paired().Run("wait 1000", "tap M1", "tap M2");
 
-            Assert.Contains("[desktop] received button 1 pressed (Insert signature)", After(app, "tap M1"));
-            Assert.Contains("[desktop] received button 1 released (Insert signature)", After(app, "tap M1"));
-            Assert.Contains("[desktop] received button 2 pressed", After(app, "tap M2"));
+            Assert.Contains("[desktop] received button 1 pressed (Insert signature)", app.After("tap M1"));
+            Assert.Contains("[desktop] received button 1 released (Insert signature)", app.After("tap M1"));
+            Assert.Contains("[desktop] received button 2 pressed", app.After("tap M2"));
         }
 
         [Fact]
@@ -96,7 +91,7 @@ namespace CyvaBex.Tests
             var app = Paired().Run("wait 1000", "desktop AssistantStatusUpdated", "desktop WakeWordPending", "desktop WakeWordCanceled",
                 "desktop RecordingStateChanged");
 
-            Assert.Contains("[desktop] received recording group: Ambient", After(app, "desktop AssistantStatusUpdated"));
+            Assert.Contains("[desktop] received recording group: Ambient", app.After("desktop AssistantStatusUpdated"));
             Assert.StartsWith("screen: Recording..", app.ScreenAfter("desktop WakeWordPending"));
             Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("desktop WakeWordCanceled"));
             Assert.Contains("log: recieved recordingStateChanged oldGroup=Ambient   newGroup=Assistant", app.Output);
@@ -107,9 +102,9 @@ namespace CyvaBex.Tests
         {
             var app = Paired().Run("wait 1000", "tap Record", "pause", "resume");
 
-            Assert.Contains("notifications: Mobile Microphone: Recording and sending audio", After(app, "pause"));
+            Assert.Contains("notifications: Mobile Microphone: Recording and sending audio", app.After("pause"));
             Assert.Contains("log: user has limited background recording enabled - setting 2min timer", app.Output);
-            Assert.Contains("notifications: \n", After(app, "resume").Replace("\r", ""));
+            Assert.Contains("notifications: \n", app.After("resume").Replace("\r", ""));
             Assert.StartsWith("screen: Recording..", app.ScreenAfter("resume"));
         }
     }

@@ -12,11 +12,7 @@ namespace CyvaBex.Tests
     /// </summary>
     public class SettingsAndAccountsTests
     {
-        // anna.berg waits on the desktop with PIN 1234 on relay 10, jonas.meier with PIN 4321 on relay 6.
-        static readonly string[] PairAnna = { "tap Get connected to FD Mobile", "tap Continue", "type 123410", "tap Finish", "wait 2500" };
         const string HoldToEarSwitch = "Hold down button during setup to put app in call audio mode.";
-
-        static string After(AppRun app, string input) => app.Output.Substring(app.Output.IndexOf("> " + input));
 
         static JObject Settings(AppRun app) => JObject.Parse(File.ReadAllText(Path.Combine(app.Storage, "phone", "settings.json")));
 
@@ -25,30 +21,30 @@ namespace CyvaBex.Tests
         [Fact]
         public void SettingsAreSavedOnLeavingAndWithoutBackgroundModePausingStopsTheRecording()
         {
-            var app = new AppRun().Run(PairAnna.Concat(new[] { "tap ic_action_settings", "tap Both", "tap Background Mode",
+            var app = new AppRun().Run(AppRun.PairAnna.Concat(new[] { "tap ic_action_settings", "tap Both", "tap Background Mode",
                 "tap Toolbar Position", "tap Top Position", "back" }).ToArray());
             Assert.True((bool)Settings(app).Properties().Single(p => p.Name.StartsWith("TOOLBAR_TOP_POSITION")).Value);
 
             app.Run("wait 1000", "tap ic_action_settings", "back", "tap Record", "pause");
 
             Assert.Contains("(x) Both | Background Mode: off", app.ScreenAfter("tap ic_action_settings"));
-            Assert.Contains("log: User has background recording disabled", After(app, "pause"));
-            Assert.Contains("log: MMAudioProducer#1: disconnect()", After(app, "pause"));
+            Assert.Contains("log: User has background recording disabled", app.After("pause"));
+            Assert.Contains("log: MMAudioProducer#1: disconnect()", app.After("pause"));
             Assert.DoesNotContain("notifications: Mobile Microphone", app.Output);
         }
 
         [Fact]
         public void AnAddedAccountIsSwitchedToAndUnlinkingAnotherKeepsTheSelection()
         {
-            var app = new AppRun().Run(PairAnna).Run("wait 1000", "tap Change", "tap +", "type 432106", "tap Finish", "wait 2500",
+            var app = new AppRun().Run(AppRun.PairAnna).Run("wait 1000", "tap Change", "tap +", "type 432106", "tap Finish", "until Linked to jonas.meier",
                 "tap Change", "tap anna.berg", "wait 1000", "tap Change", "tap jonas.meier", "wait 1000",
                 "tap ic_action_settings", "tap Account details", "tap Unlink", "screen");
 
-            Assert.Contains("Linked to jonas.meier", app.ScreenAfter("wait 2500"));
+            Assert.Contains("Linked to jonas.meier", app.ScreenAfter("until Linked to jonas.meier"));
             Assert.Contains("Linked to anna.berg", app.ScreenAfter("tap anna.berg"));
-            Assert.Contains("[desktop] registered anna.berg", After(app, "tap anna.berg"));
+            Assert.Contains("[desktop] registered anna.berg", app.After("tap anna.berg"));
             Assert.EndsWith("[checkmark] | jonas.meier | Unlink", app.ScreenAfter("tap Unlink"));
-            string unlink = After(app, "tap Unlink");
+            string unlink = app.After("tap Unlink");
             Assert.DoesNotContain("MMFluencyDirectConnector: Disconnect", unlink.Substring(0, unlink.IndexOf("> screen")));
             var accounts = Accounts(app);
             Assert.Equal("jonas.meier", (string)accounts["accounts"].Single()["FDLogin"]);
@@ -59,7 +55,7 @@ namespace CyvaBex.Tests
         public void TheHistoryIsReadAtTheStartShownFromSettingsAndKeepsSevenDays()
         {
             // A history left by earlier starts: one entry on each of seven days, 3 to 9 days ago.
-            var app = new AppRun().Run(PairAnna);
+            var app = new AppRun().Run(AppRun.PairAnna);
             var days = Enumerable.Range(3, 7).Select(n => DateTime.Today.AddDays(-n)).ToList();
             File.WriteAllText(Path.Combine(app.Storage, "phone", "eventHistory.txt"), new JObject(new JProperty("Data", new JObject(
                 days.Select(d => new JProperty(d.ToString("s"), JObject.FromObject(new { Events = new[] { new { Type = "NoNetwork", TimeStamp = d.AddHours(9) } } })))))).ToString());
@@ -79,12 +75,12 @@ namespace CyvaBex.Tests
         [Fact]
         public void HoldToEarRecordsWhileThePhoneIsNearAndStopsWhenItIsTakenAway()
         {
-            var app = new AppRun().Run(PairAnna.Concat(new[] { "tap ic_action_settings", "tap " + HoldToEarSwitch, "back", "near", "far" }).ToArray());
+            var app = new AppRun().Run(AppRun.PairAnna.Concat(new[] { "tap ic_action_settings", "tap " + HoldToEarSwitch, "back", "near", "far" }).ToArray());
 
             Assert.Contains(HoldToEarSwitch + ": on", app.ScreenAfter("tap " + HoldToEarSwitch));
-            Assert.Contains("log: Proximity NEAR", After(app, "near"));
+            Assert.Contains("log: Proximity NEAR", app.After("near"));
             Assert.StartsWith("screen: Recording..", app.ScreenAfter("near"));
-            Assert.Contains("log: MMAudioProducer#1: suspendRecording()", After(app, "far"));
+            Assert.Contains("log: MMAudioProducer#1: suspendRecording()", app.After("far"));
             Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("far"));
         }
     }

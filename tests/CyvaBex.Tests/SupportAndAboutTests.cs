@@ -12,9 +12,7 @@ namespace CyvaBex.Tests
     public class SupportAndAboutTests
     {
         // maria.lopez's QR code carries her password, encrypted for the phone, and the upload server.
-        static readonly string[] PairMaria = { "tap Get connected to FD Mobile", "camera pair-maria.pgm", "tap Scan QR code", "wait 2500" };
-        // anna.berg pairs by PIN, so her account has no stored password.
-        static readonly string[] PairAnna = { "tap Get connected to FD Mobile", "tap Continue", "type 123410", "tap Finish", "wait 2500" };
+        static readonly string[] PairMaria = { "tap Get connected to FD Mobile", "camera pair-maria.pgm", "tap Scan QR code", "until Linked to maria.lopez" };
         static readonly string[] OpenSupport = { "tap ic_action_settings", "tap MMSupport files detected" };
         const string SupportScreen = "screen: Support | Phone | (555) 010-0199 | Email | feedback@helpdesk.example | Send log upload code | Upload log | Start";
 
@@ -38,7 +36,7 @@ namespace CyvaBex.Tests
         [Fact]
         public void AnUploadWithoutAStoredPasswordIsNotOffered()
         {
-            var app = new AppRun().Run(PairAnna.Concat(OpenSupport).Concat(new[] { "tap Upload log", "wait 300" }).ToArray());
+            var app = new AppRun().Run(AppRun.PairAnna.Concat(OpenSupport).Concat(new[] { "tap Upload log", "wait 300" }).ToArray());
 
             Assert.Equal(SupportScreen, app.ScreenAfter("wait 300"));
             Assert.DoesNotContain("[upload server]", app.Output);
@@ -65,7 +63,7 @@ namespace CyvaBex.Tests
         [Fact]
         public void AboutShowsTheAppBuildAndTheSdkVersions()
         {
-            var app = new AppRun().Run(PairAnna.Concat(new[] { "tap ic_action_settings", "tap Noise Reduction", "tap About" }).ToArray());
+            var app = new AppRun().Run(AppRun.PairAnna.Concat(new[] { "tap ic_action_settings", "tap Noise Reduction", "tap About" }).ToArray());
 
             Assert.Contains("log: ShowMicModesOptions tapped", app.Output);
             Assert.DoesNotContain("input failed", app.Output);
