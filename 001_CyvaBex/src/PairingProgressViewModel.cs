@@ -256,9 +256,10 @@ namespace CyvaBex
 				StopAnimation ();
 				return;
 			}
-			// Drops any existing connection so pairing starts from a fresh one.
+			// Drops any existing connection so pairing starts from a fresh one, as a background
+			// disconnect, so the connector does not reconnect the old account while this one pairs.
 			if (MMFluencyDirectConnector.Current.IsConnected ())
-				MMFluencyDirectConnector.Current.Disconnect (false);
+				MMFluencyDirectConnector.Current.Disconnect (true);
 
 			StartAnimation ();
 
