@@ -158,7 +158,8 @@ namespace CyvaBex
 					//disconnect - current selected account was removed
 					_drameTia.LogMessage("disconnecting current account since it was removed ");
 					// Disconnect(false) here drops the link to the removed account. The connector
-					// then uses the newly selected one.
+					// then reconnects with the newly selected one, so the list is saved first.
+					FDConfiguration.Current.PairedAccounts = pa;
 					MMFluencyDirectConnector.Current.Disconnect(false);
 				}
 			}

@@ -35,6 +35,9 @@ namespace AndroidHost
         /// <summary>Android starts the launcher activity: create, start, post-create, resume.</summary>
         public void Start()
         {
+            // What an earlier start logged is not this run's: read on from the end of its log.
+            logFile = NewestLogFile();
+            logPosition = logFile == null ? 0 : new FileInfo(logFile).Length;
             Activity = new MainActivity();
             instrumentation.CallActivityOnCreate(Activity, null);
             instrumentation.CallActivityOnStart(Activity);
@@ -133,12 +136,15 @@ namespace AndroidHost
             Report("screen: " + (loading == null ? "" : "(" + loading + ") ") + string.Join(" | ", Screen.Texts()));
         }
 
-        IEnumerable<string> NewLogLines()
+        static string NewestLogFile()
         {
             string folder = Path.Combine(Application.Context.FilesDir.AbsolutePath, "mmLogs", "com.welrevan.cyvabex");
-            if (!Directory.Exists(folder))
-                yield break;
-            string newest = Directory.GetFiles(folder, "mmLog*.txt").OrderBy(f => f).LastOrDefault();
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, "mmLog*.txt").OrderBy(f => f).LastOrDefault() : null;
+        }
+
+        IEnumerable<string> NewLogLines()
+        {
+            string newest = NewestLogFile();
             if (newest == null)
                 yield break;
             if (newest != logFile)

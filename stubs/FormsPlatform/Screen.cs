@@ -24,7 +24,8 @@ namespace Xamarin.Forms.Platform.Android
 {
     public static class Screen
     {
-        // What the screen shows, in order: the page title (in a NavigationPage's bar, when shown),
+        // What the screen shows, in order: the navigation bar's up arrow "[Navigate up]" and the
+        // page title (in a NavigationPage's bar, when shown),
         // the toolbar items, then the visible texts of the page. An element with a renderer shows
         // its native views' texts; a web view the words of its HTML; a switch reads "Text: on" or
         // "Text: off", a radio button "(x) Text" or "( ) Text"; an empty entry its placeholder. A
@@ -40,6 +41,8 @@ namespace Xamarin.Forms.Platform.Android
                 Page page = Platform.Current?.ShownPage;
                 if (page == null)
                     return texts;
+                if (UpArrowOf(page) != null)
+                    texts.Add("[" + UpArrow + "]");
                 if (!string.IsNullOrEmpty(page.Title) && page.Parent is NavigationPage && NavigationPage.GetHasNavigationBar(page))
                     texts.Add(page.Title);
                 foreach (ToolbarItem item in page.ToolbarItems)
@@ -62,8 +65,23 @@ namespace Xamarin.Forms.Platform.Android
                         throw new InvalidOperationException("The dialog has no button '" + textOrAutomationId + "'.");
                     return;
                 }
-                Tap(Find(textOrAutomationId));
+                NavigationPage navigation = UpArrowOf(Platform.Current?.ShownPage);
+                if (navigation != null && (textOrAutomationId == UpArrow || textOrAutomationId == "[" + UpArrow + "]"))
+                    navigation.PopAsync();
+                else
+                    Tap(Find(textOrAutomationId));
             });
+        }
+
+        const string UpArrow = "Navigate up";
+
+        // The NavigationPage whose bar shows the up arrow above the page: a pushed page with the
+        // bar and its back button. As Xamarin.Forms' Android bar does, the arrow pops the page
+        // without asking it.
+        static NavigationPage UpArrowOf(Page page)
+        {
+            return page?.Parent is NavigationPage navigation && navigation.Navigation.NavigationStack.Count > 1
+                && NavigationPage.GetHasNavigationBar(page) && NavigationPage.GetHasBackButton(page) ? navigation : null;
         }
 
         // Presses the element for the given time, then releases it: a touch Down, the wait (during

@@ -32,9 +32,9 @@ namespace CyvaBex.Tests
                 "type 999910", "tap Finish", "wait 1500", "back");
 
             Assert.Equal("screen: Error | Incorrect PIN | Ok", app.ScreenAfter("until Incorrect PIN"));
-            Assert.Equal("screen: Setup | Finish | Enter code", app.ScreenAfter("tap Ok"));
+            Assert.Equal("screen: [Navigate up] | Setup | Finish | Enter code", app.ScreenAfter("tap Ok"));
             Assert.Contains("MMAudioProducer#1: disconnect()", app.After("back"));
-            Assert.Equal("screen: Setup | Finish | Enter code", app.ScreenAfter("back"));
+            Assert.Equal("screen: [Navigate up] | Setup | Finish | Enter code", app.ScreenAfter("back"));
             Assert.DoesNotContain("[desktop] registered", app.Output);
         }
 

@@ -52,6 +52,24 @@ namespace CyvaBex.Tests
         }
 
         [Fact]
+        public void UnlinkingTheSelectedAccountReconnectsTheOtherAndTheUpArrowLeavesTheAccountsPage()
+        {
+            var app = new AppRun().Run(AppRun.PairAnna).Run("wait 1000", "tap Change", "tap +", "type 432106", "tap Finish", "until Linked to jonas.meier",
+                "tap Change", "tap anna.berg", "wait 1000", "tap ic_action_settings", "tap Account details", "tap Unlink", "wait 1000",
+                "tap Navigate up", "back", "until Linked to");
+
+            // A second start prints only its own log, not the pairing of the first.
+            Assert.DoesNotContain("requestAuthorIdForInitialPairing(1234)", app.Output);
+            string unlink = app.After("tap Unlink");
+            unlink = unlink.Substring(0, unlink.IndexOf("> tap Navigate up"));
+            Assert.Contains("disconnecting current account since it was removed", unlink);
+            Assert.Contains("[desktop] registered jonas.meier", unlink);
+            Assert.DoesNotContain("[desktop] registered anna.berg", unlink);
+            Assert.StartsWith("screen: [Navigate up] | Settings |", app.ScreenAfter("tap Navigate up"));
+            Assert.Contains("Linked to jonas.meier", app.ScreenAfter("until Linked to"));
+        }
+
+        [Fact]
         public void TheHistoryIsReadAtTheStartShownFromSettingsAndKeepsSevenDays()
         {
             // A history left by earlier starts: one entry on each of seven days, 3 to 9 days ago.
@@ -63,7 +81,7 @@ namespace CyvaBex.Tests
             app.Run("wait 1000", "tap ic_action_settings", "tap Event history");
 
             string screen = app.ScreenAfter("tap Event history");
-            Assert.StartsWith("screen: " + DateTime.Today.ToString("M") + " |", screen);
+            Assert.StartsWith("screen: [Navigate up] | " + DateTime.Today.ToString("M") + " |", screen);
             Assert.Contains("Connected to accoust relay server", screen);
             Assert.Contains(" " + days[0].ToString("M") + " | [network_none]", screen);
             Assert.DoesNotContain(" " + days[6].ToString("M") + " |", screen);
@@ -79,9 +97,9 @@ namespace CyvaBex.Tests
 
             Assert.Contains(HoldToEarSwitch + ": on", app.ScreenAfter("tap " + HoldToEarSwitch));
             Assert.Contains("log: Proximity NEAR", app.After("near"));
-            Assert.StartsWith("screen: Recording..", app.ScreenAfter("near"));
+            Assert.StartsWith("screen: [Navigate up] | Recording..", app.ScreenAfter("near"));
             Assert.Contains("log: MMAudioProducer#1: suspendRecording()", app.After("far"));
-            Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("far"));
+            Assert.StartsWith("screen: [Navigate up] | Recording Paused", app.ScreenAfter("far"));
         }
     }
 }

@@ -14,7 +14,7 @@ namespace CyvaBex.Tests
         // maria.lopez's QR code carries her password, encrypted for the phone, and the upload server.
         static readonly string[] PairMaria = { "tap Get connected to FD Mobile", "camera pair-maria.pgm", "tap Scan QR code", "until Linked to maria.lopez" };
         static readonly string[] OpenSupport = { "tap ic_action_settings", "tap MMSupport files detected" };
-        const string SupportScreen = "screen: Support | Phone | (555) 010-0199 | Email | feedback@helpdesk.example | Send log upload code | Upload log | Start";
+        const string SupportScreen = "screen: [Navigate up] | Support | Phone | (555) 010-0199 | Email | feedback@helpdesk.example | Send log upload code | Upload log | Start";
 
         [Fact]
         public void SupportStartsTheCallEmailAndShareIntentsAndUploadsTheLogs()
@@ -67,7 +67,7 @@ namespace CyvaBex.Tests
 
             Assert.Contains("log: ShowMicModesOptions tapped", app.Output);
             Assert.DoesNotContain("input failed", app.Output);
-            Assert.Equal("screen: About | App build | 1.0 | SDK | 4.8.2 | AMCC | 3.11.0 | XCalibur | 2.6.5", app.ScreenAfter("tap About"));
+            Assert.Equal("screen: [Navigate up] | About | App build | 1.0 | SDK | 4.8.2 | AMCC | 3.11.0 | XCalibur | 2.6.5", app.ScreenAfter("tap About"));
         }
     }
 }
