@@ -4,6 +4,7 @@ using drameTia.Droid.Core;
 using Android.Content;
 using Android.Text;
 
+[assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.MMSpeechEdit))]
 namespace drameTia.Droid
 {
 	/// <summary>

@@ -39,7 +39,7 @@ namespace drameTia.Droid
         {
             if (view == null) { return; }
 
-            Console.Write("got view "+view.ToString());
+            Console.WriteLine("got view "+view.ToString());
             // Hiding a view that was never shown is ignored.
             if (dictionary.ContainsKey(view))
             {
@@ -56,7 +56,7 @@ namespace drameTia.Droid
         {
             if (view == null) { return; }
 
-            Console.Write("got view " + view.ToString());
+            Console.WriteLine("got view " + view.ToString());
             // Showing the same view again drops the old wrapper and makes a new one, so the
             // listener gets a different bubble object each time.
             if (dictionary.ContainsKey(view))

@@ -417,7 +417,7 @@ namespace JavaSdk
                 Log("not recording: not connected");
                 return;
             }
-            Microphone.Open(this);
+            Microphone.Open(this, OnAudio);
         }
 
         // Under the lock.

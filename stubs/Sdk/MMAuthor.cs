@@ -23,5 +23,11 @@ namespace JavaSdk
         {
             return new MMAuthor(loginName, cdsHomeStr);
         }
+
+        // The password checked against the password rules of sdk-data.json.
+        public MMPasswordCheck checkPassword(string newPassword)
+        {
+            return new MMPasswordCheck(newPassword);
+        }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the phone's microphone as the SDK's Java library (com/welrevan/mobile/...) records
 // from it. A device, so plain: it plays the WAV file named in the "microphone" section of
 // sdk-data.json (16-bit PCM, mono) in a loop at real-time pace, driven by a System.Threading
-// timer, and hands each chunk with its level in dB to the producers that record.
+// timer, and hands each chunk with its level in dB to those that record (audio producers, the
+// interactive recognizer).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -14,7 +15,7 @@ namespace JavaSdk
     static class Microphone
     {
         static readonly object sync = new object();
-        static readonly List<MMAudioProducer> recorders = new List<MMAudioProducer>();
+        static readonly Dictionary<object, Action<short[], int, float, DateTime>> recorders = new Dictionary<object, Action<short[], int, float, DateTime>>();
         static System.Threading.Timer timer;
         static Stopwatch clock;
         static long samplesDelivered;
@@ -28,15 +29,15 @@ namespace JavaSdk
             get { return SdkData.Section("microphone").GetProperty("floorDb").GetSingle(); }
         }
 
-        // The producer gets OnAudio calls until Close.
-        public static void Open(MMAudioProducer producer)
+        // The recorder gets onAudio calls (samples, sample rate, level, time captured) until Close.
+        public static void Open(object recorder, Action<short[], int, float, DateTime> onAudio)
         {
             lock (sync)
             {
-                if (recorders.Contains(producer))
+                if (recorders.ContainsKey(recorder))
                     return;
                 LoadSamples();
-                recorders.Add(producer);
+                recorders.Add(recorder, onAudio);
                 if (timer == null)
                 {
                     int chunkMs = SdkData.Section("microphone").GetProperty("chunkMs").GetInt32();
@@ -47,11 +48,11 @@ namespace JavaSdk
             }
         }
 
-        public static void Close(MMAudioProducer producer)
+        public static void Close(object recorder)
         {
             lock (sync)
             {
-                recorders.Remove(producer);
+                recorders.Remove(recorder);
                 if (recorders.Count == 0 && timer != null)
                 {
                     timer.Dispose();
@@ -65,7 +66,7 @@ namespace JavaSdk
         static void Tick(object state)
         {
             short[] chunk;
-            MMAudioProducer[] targets;
+            Action<short[], int, float, DateTime>[] targets;
             DateTime captured;
             lock (sync)
             {
@@ -82,11 +83,11 @@ namespace JavaSdk
                 }
                 samplesDelivered += due;
                 captured = DateTime.UtcNow;
-                targets = recorders.ToArray();
+                targets = new List<Action<short[], int, float, DateTime>>(recorders.Values).ToArray();
             }
             float level = LevelDb(chunk);
-            foreach (MMAudioProducer producer in targets)
-                producer.OnAudio(chunk, sampleRate, level, captured);
+            foreach (var onAudio in targets)
+                onAudio(chunk, sampleRate, level, captured);
         }
 
         // The chunk's RMS level in dB relative to full scale, not below the floor.

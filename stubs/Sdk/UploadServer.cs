@@ -37,15 +37,7 @@ namespace JavaSdk
         // Takes the files over the connection for the author; null when taken, else why refused.
         internal static string Receive(MMServerConnection connection, MMAuthor author, string[] files)
         {
-            JsonElement section = SdkData.Section("uploadServer");
-            string url = section.GetProperty("url").GetString();
-            string refusal = null;
-            if (connection.server != url)
-                refusal = "No upload server at " + connection.server + ".";
-            else if (string.IsNullOrEmpty(connection.login) || string.IsNullOrEmpty(connection.password))
-                refusal = "The server " + url + " refused a connection without credentials.";
-            else if (!IsAccount(section, connection))
-                refusal = "The server " + url + " refused the login of " + connection.login + " at " + connection.location + ".";
+            string refusal = Refusal(SdkData.Section("uploadServer"), connection);
             if (refusal != null)
             {
                 Log("refused: " + refusal);
@@ -62,6 +54,20 @@ namespace JavaSdk
             }
             var upload = new LogUpload(author.fdUserName, author.CdsHome, files.Length, bytes);
             Log("received " + upload);
+            return null;
+        }
+
+        // Why the server of this section (its "url" and "accounts") refuses the connection; null
+        // when it accepts it. The speech server checks a login the same way.
+        internal static string Refusal(JsonElement section, MMServerConnection connection)
+        {
+            string url = section.GetProperty("url").GetString();
+            if (connection.server != url)
+                return "No server at " + connection.server + ".";
+            if (string.IsNullOrEmpty(connection.login) || string.IsNullOrEmpty(connection.password))
+                return "The server " + url + " refused a connection without credentials.";
+            if (!IsAccount(section, connection))
+                return "The server " + url + " refused the login of " + connection.login + " at " + connection.location + ".";
             return null;
         }
 

@@ -23,9 +23,17 @@ namespace CyvaBex.Tests
         /// <summary>More environment variables for the app's process, e.g. CYVABEX_SDK_DATA.</summary>
         public readonly Dictionary<string, string> Environment = new Dictionary<string, string>();
 
+        // The program run: the start (examples/AndroidHost) or another example.
+        readonly string program;
+
+        public AppRun(string program = "AndroidHost")
+        {
+            this.program = program;
+        }
+
         public AppRun Run(params string[] input)
         {
-            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll") + "\"")
+            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, program + ".dll") + "\"")
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using Java.Lang.Reflect;
 
+[assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.Assistant.MMAssistant))]
 namespace drameTia.Droid.Assistant
 {
     /// <summary>
