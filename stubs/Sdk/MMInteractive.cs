@@ -1,7 +1,7 @@
 // Stand-in for the SDK's Java class com/welrevan/mobile/MMInteractive (the Java library behind the
 // 005 binding), reached only through the JNI bridge: the interactive recognizer that MMSpeechEdit
 // and the assistant share. Plain: it does not recognise speech. It keeps the speech server
-// connection, author and domain it is prepared with, connects to the speech server of the
+// connection and author it is prepared with, connects to the speech server of the
 // "speechServer" section of sdk-data.json (which accepts only the logins that section knows),
 // records from the microphone stand-in for the audio level, and hears what that section's "said"
 // list holds, one entry a recording, in order. Members are named as in Java; only those the
@@ -21,7 +21,6 @@ namespace JavaSdk
         readonly object sync = new object();
         MMServerConnection serverConnection;
         MMAuthor author;
-        string domain = "";
         string sessionId = "";
         bool connected;
         bool recording;
@@ -47,18 +46,6 @@ namespace JavaSdk
         {
             lock (sync)
                 return author;
-        }
-
-        public string getDomain()
-        {
-            lock (sync)
-                return domain;
-        }
-
-        public bool isConnected()
-        {
-            lock (sync)
-                return connected;
         }
 
         public bool isRecording()
@@ -88,13 +75,10 @@ namespace JavaSdk
             }
         }
 
-        internal void Prepare(MMAuthor author, string domain)
+        internal void Prepare(MMAuthor author)
         {
             lock (sync)
-            {
                 this.author = author;
-                this.domain = domain ?? "";
-            }
         }
 
         // Logs in to the speech server: null when it accepts the connection (a new session then

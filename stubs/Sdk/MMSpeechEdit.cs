@@ -43,11 +43,6 @@ namespace JavaSdk
             return Interactive.getAudioLevel();
         }
 
-        public string getSessionId()
-        {
-            return Interactive.getSessionId();
-        }
-
         public void configure(MMServerConnection serverConnection)
         {
             Interactive.Configure(serverConnection);
@@ -61,7 +56,7 @@ namespace JavaSdk
 
         public void prepareForAuthor(MMAuthor author, string domain, bool useShortPhones)
         {
-            Interactive.Prepare(author, domain);
+            Interactive.Prepare(author);
         }
 
         public void connectToolbar(MMToolbar toolbar)

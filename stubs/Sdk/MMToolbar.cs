@@ -1,8 +1,8 @@
 // Stand-in for the SDK's Java class com/welrevan/mobile/MMToolbar (the Java library behind the 005
 // binding; a Support Toolbar subclass in Java), reached only through the JNI bridge. Plain: it
-// draws nothing. It keeps the state its callers read and write (delegate, predictive typing, the
-// last predictions) and the Context it is made with. MMSpeechEdit, once connected, tells it when
-// recording starts and stops and when the text changes: while recording it shows its delegate (a
+// draws nothing. It keeps the state its callers read and write (delegate, predictive typing) and
+// the Context it is made with. MMSpeechEdit, once connected, tells it when recording starts and
+// stops and when the text changes: while recording it shows its delegate (a
 // com/welrevan/mobile/MMToolbarProtocol) a message bubble, a TextView with the "toolbar" text of
 // sdk-data.json, and hides it again; with predictive typing on it asks the delegate for
 // predictions for the text left of the cursor. Members are named as in Java; only those the
@@ -25,7 +25,6 @@ namespace JavaSdk
         readonly string name;
         readonly Context context;
         bool showPredictiveTyping;
-        string[] predictions = new string[0];
         // The bubble shown while recording, until it is hidden.
         View bubble;
 
@@ -51,8 +50,6 @@ namespace JavaSdk
         // The delegate's answer to requestPredictionsForContext.
         public void newPrediction(string[] words)
         {
-            lock (sync)
-                predictions = words ?? new string[0];
             Log("newPrediction([" + string.Join(", ", words ?? new string[0]) + "])");
         }
 

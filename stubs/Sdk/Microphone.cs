@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Text.Json;
 
@@ -83,7 +84,7 @@ namespace JavaSdk
                 }
                 samplesDelivered += due;
                 captured = DateTime.UtcNow;
-                targets = new List<Action<short[], int, float, DateTime>>(recorders.Values).ToArray();
+                targets = recorders.Values.ToArray();
             }
             float level = LevelDb(chunk);
             foreach (var onAudio in targets)
