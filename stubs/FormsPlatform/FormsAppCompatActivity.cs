@@ -1,8 +1,10 @@
 // Stand-in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity: the activity that hosts a
 // Forms application. LoadApplication makes the application current and shows its pages (through
-// Platform; the first page appears after OnResume, when the window is shown); the activity's lifecycle reaches the application as in Xamarin.Forms: OnStart after
-// OnCreate sends Start, OnStop after OnPause sends Sleep, OnStart after OnStop sends Resume. The
-// back button goes to the page on top first.
+// Platform); the activity's lifecycle reaches the application as in Xamarin.Forms: OnStart after
+// OnCreate sends Start, OnStop after OnPause sends Sleep, OnStart after OnStop sends Resume. As with
+// the AppCompat platform-specifics SendDisappearingEventOnPause and SendAppearingEventOnResume (on by
+// default), the page on the screen gets Disappearing on every OnPause and Appearing after every
+// OnResume, when the window is shown. The back button goes to the page on top first.
 using System;
 using Bundle = Android.OS.Bundle;
 using UiThread = Android.OS.UiThread;
@@ -54,7 +56,7 @@ namespace Xamarin.Forms.Platform.Android
             SetState(LifecycleState.OnStart);
         }
 
-        // The window is shown once OnResume has returned; then the page appears.
+        // The window is shown once OnResume has returned; then the page (again) appears.
         protected override void OnResume()
         {
             base.OnResume();
@@ -67,6 +69,7 @@ namespace Xamarin.Forms.Platform.Android
         protected override void OnPause()
         {
             base.OnPause();
+            platform?.Detach();
             SetState(LifecycleState.OnPause);
         }
 

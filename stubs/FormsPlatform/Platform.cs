@@ -4,7 +4,7 @@
 // NavigationPage.CurrentPage. When it changes (main page set, push, pop, insert, modal), the view
 // of the new page replaces the old one in the activity's content, the old page gets
 // SendDisappearing and the new one SendAppearing, as on a phone (the first page appears when the
-// activity's window is shown, after its first OnResume); the renderers of pages that left
+// activity's window is shown after OnResume, and disappears on OnPause); the renderers of pages that left
 // every navigation stack are disposed. Each element of a shown page whose type has an exported
 // renderer ([assembly: ExportRenderer], most derived type first) gets that renderer, made with its
 // (Context) constructor, else its parameterless one, and set up with SetElement; elements added
@@ -248,13 +248,17 @@ namespace Xamarin.Forms.Platform.Android
                 isPlatformEnabled.SetValue(page, true);
         }
 
-        // The activity's window is shown (after its first OnResume): the page on it appears.
+        // The activity's window is shown (after each OnResume): the page on it appears.
         internal void Attach()
         {
-            if (attached)
-                return;
             attached = true;
             shownRoot?.SendAppearing();
+        }
+
+        // The activity is paused: the page on the screen disappears.
+        internal void Detach()
+        {
+            shownRoot?.SendDisappearing();
         }
 
         AViewGroup ViewOf(Page page)

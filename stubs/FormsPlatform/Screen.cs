@@ -3,7 +3,7 @@
 // would: through the native views of the renderers where there are any (a touch Down then Up on
 // the view, keys typed into the focused EditText), else as Xamarin.Forms' Android platform
 // reacts to a tap (a Button is clicked, a cell is selected, a tap gesture is sent, a toolbar item
-// is activated). Everything runs on the main thread.
+// is activated; a section title is no touch target). Everything runs on the main thread.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -293,7 +293,8 @@ namespace Xamarin.Forms.Platform.Android
                     || Picture(item.IconImageSource) == "[" + textOrAutomationId + "]")
                     return new Target { Item = item };
             }
-            foreach (Target target in Targets(page))
+            // A section title is no touch target on a phone.
+            foreach (Target target in Targets(page).Where(t => !t.SectionTitle))
             {
                 if (target.Element?.AutomationId == textOrAutomationId || target.Cell?.AutomationId == textOrAutomationId)
                     return target;
@@ -336,6 +337,7 @@ namespace Xamarin.Forms.Platform.Android
             public ToolbarItem Item;
             public IVisualElementRenderer Renderer;
             public AView Native;
+            public bool SectionTitle;
             public List<string> Texts = new List<string>();
         }
 
@@ -368,7 +370,7 @@ namespace Xamarin.Forms.Platform.Android
                 foreach (TableSection section in table.Root)
                 {
                     if (!string.IsNullOrEmpty(section.Title))
-                        yield return new Target { Element = table, Texts = { section.Title } };
+                        yield return new Target { Element = table, SectionTitle = true, Texts = { section.Title } };
                     foreach (Cell cell in section)
                     {
                         var cellTarget = new Target { Cell = cell };

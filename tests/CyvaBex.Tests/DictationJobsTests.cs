@@ -98,7 +98,7 @@ namespace CyvaBex.Tests
         }
 
         [Fact]
-        public void RecordingGoesOnInTheBackgroundWithANoticeUntilTheAppComesBack()
+        public void RecordingGoesOnInTheBackgroundWithANoticeUntilTheAppComesBackAndAnIdleAppReconnectsThen()
         {
             var app = Paired().Run("wait 1000", "tap Record", "pause", "resume");
 
@@ -106,6 +106,14 @@ namespace CyvaBex.Tests
             Assert.Contains("log: user has limited background recording enabled - setting 2min timer", app.Output);
             Assert.Contains("notifications: \n", app.After("resume").Replace("\r", ""));
             Assert.StartsWith("screen: Recording..", app.ScreenAfter("resume"));
+
+            // Idle, the app disconnects on leaving; the recording page reconnects when it appears again.
+            app.Run("wait 1500", "pause", "wait 2000", "resume", "wait 3000", "tap Record");
+
+            Assert.Contains("log: MMAudioProducer#1: disconnect()", app.After("pause"));
+            Assert.Contains("[desktop] registered anna.berg", app.After("resume"));
+            Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("wait 3000"));
+            Assert.Contains("[desktop] received recording group: ALL", app.After("tap Record"));
         }
     }
 }

@@ -22,13 +22,14 @@ namespace CyvaBex.Tests
         public void SettingsAreSavedOnLeavingAndWithoutBackgroundModePausingStopsTheRecording()
         {
             var app = new AppRun().Run(AppRun.PairAnna.Concat(new[] { "tap ic_action_settings", "tap Both", "tap Background Mode",
-                "tap Toolbar Position", "tap Top Position", "back" }).ToArray());
+                "tap Show Toolbar", "tap Toolbar Position", "tap Top Position", "back" }).ToArray());
             Assert.True((bool)Settings(app).Properties().Single(p => p.Name.StartsWith("TOOLBAR_TOP_POSITION")).Value);
+            Assert.False((bool)Settings(app).Properties().Single(p => p.Name.StartsWith("TOOLBAR_SHOW")).Value);
 
             app.Run("wait 1000", "tap ic_action_settings", "back", "tap Record", "pause");
 
             Assert.Contains("(x) Both | Background Mode: off", app.ScreenAfter("tap ic_action_settings"));
-            Assert.Contains("log: User has background recording disabled", app.After("pause"));
+            Assert.Contains("log: RecordingViewModel Stopping recording", app.After("pause"));
             Assert.Contains("log: MMAudioProducer#1: disconnect()", app.After("pause"));
             Assert.DoesNotContain("notifications: Mobile Microphone", app.Output);
         }
