@@ -370,7 +370,7 @@ namespace CyvaBex
 
             _drameTia.LogMessage("MMFluencyDirectConnector: Disconnect");
             LogStackTrace("Disconnect isBackgroundDisconnect:" + isBackgroundDisconnect.ToString());
-            StopRecording(false);
+            StopRecording(true);
 
             // The disconnect is logged even if the producers were already disconnected.
             EventHistoryData.AddEntry(new EventEntry(EventType.Disconnected));
@@ -671,8 +671,8 @@ namespace CyvaBex
 
             // This branch is reached even when nothing was being recorded, so calling
             // StopRecording while ambient mode is permitted can itself start ambient recording.
-            // Disconnect passes false, which means Disconnect can restart ambient capture just
-            // before the producers are disconnected.
+            // Disconnect passes true, so it does not restart ambient capture before the producers
+            // are disconnected.
             if(isAmbientPermitted)
             {
                 if (disableAmbient)

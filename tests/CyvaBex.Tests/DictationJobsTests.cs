@@ -95,6 +95,11 @@ namespace CyvaBex.Tests
             Assert.StartsWith("screen: Recording..", app.ScreenAfter("desktop WakeWordPending"));
             Assert.StartsWith("screen: Recording Paused", app.ScreenAfter("desktop WakeWordCanceled"));
             Assert.Contains("log: recieved recordingStateChanged oldGroup=Ambient   newGroup=Assistant", app.Output);
+
+            // Pairing another account drops the connection; ambient recording must not restart on the way.
+            app = Paired().Run("wait 1000", "desktop AssistantStatusUpdated", "tap Change", "tap +", "type 432106", "tap Finish", "until Linked to jonas.meier");
+            Assert.Contains("log: MMAudioProducer#1: suspendRecording()", app.After("tap Finish"));
+            Assert.DoesNotContain("resumeAmbientRecording()", app.After("tap Finish"));
         }
 
         [Fact]
