@@ -7,15 +7,14 @@ namespace CyvaBex
         
 
         /// <summary>
-        /// Registered with a string type and an empty default while the CLR property reads it as
-        /// bool.
+        /// Registered with a bool type and a false default, matching the CLR property.
         /// </summary>
         public static readonly BindableProperty ShowsDisclosureProperty =
             BindableProperty.Create(
                 propertyName: "ShowsDisclosure",
-                returnType: typeof(string),
+                returnType: typeof(bool),
                 declaringType: typeof(bool),
-                defaultValue: "",
+                defaultValue: false,
                 defaultBindingMode: BindingMode.TwoWay);
 
         /// <summary>
