@@ -21,10 +21,10 @@ namespace CyvaBex
 
         public bool ShowsDisclosure
         {
-            // Boolean.Parse accepts only "true" or "false" ignoring case, so the empty default
-            // throws.
-            get { return Boolean.Parse((String)GetValue(ShowsDisclosureProperty)); }
-            set { SetValue(ShowsDisclosureProperty, value); }
+            // Boolean.TryParse accepts only "true" or "false" ignoring case, so the empty default
+            // reads as false.
+            get { bool result; Boolean.TryParse((String)GetValue(ShowsDisclosureProperty), out result); return result; }
+            set { SetValue(ShowsDisclosureProperty, value.ToString()); }
         }
     }
 }
