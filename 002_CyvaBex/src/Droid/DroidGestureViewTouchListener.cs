@@ -72,12 +72,6 @@ namespace CyvaBex.Droid
 
 		public override bool OnDoubleTapEvent(MotionEvent e)
 		{
-			var handler = DoubleTap;
-			if (handler != null)
-			{
-				handler(this, new EventArgs());
-			}
-
 			return base.OnDoubleTapEvent(e);
 		}
 
