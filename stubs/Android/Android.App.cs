@@ -336,6 +336,10 @@ namespace Android.App
             string title;
             string text;
 
+            public Builder(Context context) : this(context, null)
+            {
+            }
+
             public Builder(Context context, string channelId)
             {
                 this.channelId = channelId;

@@ -250,7 +250,7 @@ namespace CyvaBex.Droid
 				CreateNotificationChannel();
 
 				// This builder overload needs API 26.
-				var notification = new Notification.Builder(this, URGENT_CHANNEL)
+				var notification = (Build.VERSION.SdkInt >= BuildVersionCodes.O ? new Notification.Builder(this, URGENT_CHANNEL) : new Notification.Builder(this))
 					.SetContentTitle(title)
 					.SetContentText(message)
 					.SetSmallIcon(Resource.Drawable.mm_logo_small_mic)
