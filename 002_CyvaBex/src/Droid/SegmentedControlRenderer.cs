@@ -15,6 +15,8 @@ namespace CyvaBex.Droid
 		protected override void OnElementChanged(ElementChangedEventArgs<SegmentedControl> e)
 		{
 			base.OnElementChanged(e);
+			if (e.NewElement == null)
+				return;
 
 			LayoutInflater inflater = Context.GetSystemService(global::Android.Content.Context.LayoutInflaterService) as LayoutInflater;
 
