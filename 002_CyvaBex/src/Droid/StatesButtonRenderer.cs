@@ -191,12 +191,16 @@ namespace CyvaBex.Droid
 		/// </summary>
 		public Bitmap LoadScaledDownBitmapForDisplay(Android.Content.Res.Resources res, BitmapFactory.Options options,string name, double reqWidth, double reqHeight) 
 		{
+			int resId = Resources.GetIdentifier (name, "drawable", Context.PackageName);
+			// Read the raw dimensions only
+			options.InJustDecodeBounds = true;
+			BitmapFactory.DecodeResource(res, resId, options);
+
 			// Calculate inSampleSize
 			options.InSampleSize = CalculateInSampleSize(options, reqWidth, reqHeight);
 
 			// Decode bitmap with inSampleSize set
 			options.InJustDecodeBounds = false;
-			int resId = Resources.GetIdentifier (name, "drawable", Context.PackageName);
 			return BitmapFactory.DecodeResource(res, resId, options);
 		}
 
