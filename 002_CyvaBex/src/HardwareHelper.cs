@@ -166,8 +166,8 @@ namespace CyvaBex
             // too.
             IPAddress[] iphostentry = Dns.GetHostAddresses(hostname);
             Console.WriteLine("GetHostAddresses({0}) returns:", hostname);
-            // Only the first address is used, mapped to IPv4 form.
-            string hExString = iphostentry[0].MapToIPv4().ToString();
+            // Only the first address is used, mapped to IPv4 form when it is an IPv4-mapped IPv6 address.
+            string hExString = (iphostentry[0].IsIPv4MappedToIPv6 ? iphostentry[0].MapToIPv4() : iphostentry[0]).ToString();
 
             return hExString;
         }
