@@ -21,8 +21,9 @@ namespace CyvaBex
 
         public void Show()
         {
-            if (MainActivity.mainActivity.GetSystemService(Android.Content.Context.InputMethodService) is InputMethodManager inputManager)
-                inputManager.ShowSoftInput(_activity.CurrentFocus, ShowFlags.Forced);
+            if (_activity.CurrentFocus != null)
+                if (MainActivity.mainActivity.GetSystemService(Android.Content.Context.InputMethodService) is InputMethodManager inputManager)
+                    inputManager.ShowSoftInput(_activity.CurrentFocus, ShowFlags.Forced);
 
         }
 
