@@ -84,6 +84,7 @@ namespace CyvaBex
             _listener.SensorProximityTypeChanged = null;
             _sensorManager.UnregisterListener(_listener, _proximity);
             _listener = null;
+            ReleaseWakeLock();
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
