@@ -24,7 +24,7 @@ namespace drameTia.Droid
         {
             base.OnElementChanged(e);
 
-            if (Control != null)
+            if (Control != null && e.NewElement != null)
             {
                 MMWebView element = (MMWebView)e.NewElement;
 
