@@ -21,7 +21,7 @@ namespace drameTia.Droid
             base.OnElementChanged(e);
 
             // Control can be null, so wiring happens only once the native EditText exists.
-            if (Control != null)
+            if (Control != null && e.NewElement != null)
             {
                 // A direct cast: using this renderer for a plain Editor that is not an MMEditor
                 // throws InvalidCastException.

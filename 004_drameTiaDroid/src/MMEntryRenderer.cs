@@ -19,7 +19,7 @@ namespace drameTia.Droid
 
             // Control is null until the native view exists; NewElement is then cast without a
             // check, so only MMEntry may use this renderer.
-            if (Control != null)
+            if (Control != null && e.NewElement != null)
             {
                 MMEntry element = (MMEntry)e.NewElement;
 
