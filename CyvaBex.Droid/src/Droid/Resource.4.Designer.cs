@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 // Resource ids that the code uses and that the other Resource*.cs files do not declare, with the
-// values aapt assigns to 002_CyvaBex/Resources (pinned ones in Resources/values/public.xml), plus
+// values aapt assigns to CyvaBex.Droid/Resources (pinned ones in Resources/values/public.xml), plus
 // the Styleable arrays that Resource.3.Designer.cs assigns in its static constructor.
 
 namespace CyvaBex.Droid {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
-// Resource ids of this library's own resources (004_drameTiaDroid/Resources).
-// Ids are picked clear of the app's (002_CyvaBex/src/Droid/Resource*.cs): the app's layouts use
+// Resource ids of this library's own resources (drameTia.Droid/Resources).
+// Ids are picked clear of the app's (CyvaBex.Droid/src/Droid/Resource*.cs): the app's layouts use
 // 0x7F0B0000-0x7F0B0055, so this library's layouts start at 0x7F0B0100.
 
 namespace drameTia.Droid {
