@@ -43,7 +43,7 @@ namespace CyvaBex.Droid
 			{
 				SegmentedControlOption child = e.NewElement.Children[i];
 
-				SegmentedControlButton radioButton = (SegmentedControlButton)inflater.Inflate(2131427413, null);
+				SegmentedControlButton radioButton = (SegmentedControlButton)inflater.Inflate(Resource.Layout.segmented_control_button, null);
 				radioButton.Text = child.Text;
 
 				
@@ -56,11 +56,11 @@ namespace CyvaBex.Droid
 				// counts as first.
 				if (i == 0)
 				{
-					radioButton.SetBackgroundResource(2131165448);
+					radioButton.SetBackgroundResource(Resource.Drawable.segmented_control_first);
 				}
 				else if (i == (e.NewElement.Children.Count - 1))
 				{
-					radioButton.SetBackgroundResource(2131165449);
+					radioButton.SetBackgroundResource(Resource.Drawable.segmented_control_last);
 				}
 				ring.AddView(radioButton);
 			}

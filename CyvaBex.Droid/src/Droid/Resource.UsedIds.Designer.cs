@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 // Resource ids that the code uses and that the other Resource*.cs files do not declare, with the
 // values aapt assigns to CyvaBex.Droid/Resources (pinned ones in Resources/values/public.xml), plus
-// the Styleable arrays that Resource.3.Designer.cs assigns in its static constructor.
+// the Styleable arrays that Resource.StyleableAndXml.Designer.cs assigns in its static constructor.
 
 namespace CyvaBex.Droid {
 
@@ -96,10 +96,10 @@ namespace CyvaBex.Droid {
 			// aapt resource value: 0x7F07001C
 			public const int network_wifi = 2131165212;
 			
-			// aapt resource value: 0x7F070108 (set by number in SegmentedControlRenderer.cs:56)
+			// aapt resource value: 0x7F070108
 			public const int segmented_control_first = 2131165448;
 			
-			// aapt resource value: 0x7F070109 (set by number in SegmentedControlRenderer.cs:60)
+			// aapt resource value: 0x7F070109
 			public const int segmented_control_last = 2131165449;
 			
 			static Drawable() {
@@ -118,7 +118,7 @@ namespace CyvaBex.Droid {
 			// aapt resource value: 0x7F0B0001
 			public const int Toolbar = 2131427329;
 			
-			// aapt resource value: 0x7F0B0055 (inflated by number in SegmentedControlRenderer.cs:43)
+			// aapt resource value: 0x7F0B0055
 			public const int segmented_control_button = 2131427413;
 			
 			static Layout() {
