@@ -18,8 +18,8 @@ namespace CyvaBex
 		// setupCertificates copies certificates to a directory accessible to the app.
 		public void SetupCertificates(Dictionary<int, string> certInfos)
 		{
-			var docs = FileManager.PrivateStoragePath("certs"); 
-			var certsDir = new Java.IO.File(docs);
+			var certsPath = FileManager.PrivateStoragePath("certs"); 
+			var certsDir = new Java.IO.File(certsPath);
 
 			// Mkdirs can fail silently, so the Exists check is repeated before copying.
 			if (!certsDir.Exists())
@@ -30,12 +30,12 @@ namespace CyvaBex
 				foreach (var certInfo in certInfos)
 				{
 					// An existing file of the same name is overwritten on every start.
-					CopyRawResourceToSDCard(certInfo.Key, docs + "/" + certInfo.Value);
+					CopyRawResourceToFile(certInfo.Key, certsPath + "/" + certInfo.Value);
                 }
 			}
 		}
 
-		void CopyRawResourceToSDCard(int id, string path)
+		void CopyRawResourceToFile(int id, string path)
 		{
 			// Depends on the IDrameTia service being registered already.
 			DependencyService.Get<IDrameTia>().LogMessage("XXX writing resource " + path);

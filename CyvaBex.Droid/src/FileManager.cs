@@ -39,8 +39,7 @@ namespace CyvaBex
             {
                 storagePath = PrivateStoragePath(folder);
             }
-            var path = Path.Combine(storagePath, fileName);
-            return path;
+            return Path.Combine(storagePath, fileName);
         }
 
         public void AppendToFile(string fileName, string text)

@@ -164,12 +164,10 @@ namespace CyvaBex
         {
             // Throws on failure to resolve. If the result array is empty, the index below throws
             // too.
-            IPAddress[] iphostentry = Dns.GetHostAddresses(hostname);
+            IPAddress[] addresses = Dns.GetHostAddresses(hostname);
             Console.WriteLine("GetHostAddresses({0}) returns:", hostname);
             // Only the first address is used, mapped to IPv4 form when it is an IPv4-mapped IPv6 address.
-            string hExString = (iphostentry[0].IsIPv4MappedToIPv6 ? iphostentry[0].MapToIPv4() : iphostentry[0]).ToString();
-
-            return hExString;
+            return (addresses[0].IsIPv4MappedToIPv6 ? addresses[0].MapToIPv4() : addresses[0]).ToString();
         }
 
         public void ShowAppPermissionsInSettingsApp()

@@ -110,10 +110,10 @@ namespace CyvaBex
 		/*
 		 * Unlink an account. Store it in the list of accounts
 		 */
-		private void UnlinkAccount(object sender)
+		private void UnlinkAccount(object parameter)
 		{
 			//Index of the account cell the unlink command came from
-			int idx = Convert.ToInt32(sender);
+			int idx = Convert.ToInt32(parameter);
 
 			// idx is the position in the accounts list at the time the table was last built. Any
 			// removal without UpdateTable would shift it onto a different account.
@@ -138,18 +138,18 @@ namespace CyvaBex
 			else
 			{
 				//Determine if the selected account is still in the list
-				var deleted_current = false;
+				var selectedStillListed = false;
 				// Scans the remaining accounts for the selected GUID. Only when none is found is
 				// the selection reset.
 				for (int i = 0; i < pa.accounts.Count; i++)
 				{
 					if (pa.accounts[i].GUID.Equals(pa.selectedAccountGUID))
 					{
-						deleted_current = true;
+						selectedStillListed = true;
 					}
 				}
 				//Select the first one since the selected account was just removed
-				if (!deleted_current)
+				if (!selectedStillListed)
 				{
 					// Falls back to index 0. This is safe because the list is known to be
 					// non-empty in this branch.

@@ -148,14 +148,12 @@ namespace CyvaBex
 
         public string ToJsonString()
         {
-            var retVal = JsonConvert.SerializeObject(this);
-            return retVal;
+            return JsonConvert.SerializeObject(this);
         }
 
         public static EventEntry DeserializeJsonString(string jsonString)
         {
-            var retVal = JsonConvert.DeserializeObject<EventEntry>(jsonString);
-            return retVal;
+            return JsonConvert.DeserializeObject<EventEntry>(jsonString);
         }
     }
 
@@ -174,15 +172,13 @@ namespace CyvaBex
 
         public string ToJsonString()
         {
-            var retVal = JsonConvert.SerializeObject(this);
-            return retVal;
+            return JsonConvert.SerializeObject(this);
         }
 
         public static EventStatistic DeserializeJsonString(string jsonString)
         {
             // Malformed text makes Json.NET throw. The text "null" yields null, not an object.
-            var retVal = JsonConvert.DeserializeObject<EventStatistic>(jsonString);
-            return retVal;
+            return JsonConvert.DeserializeObject<EventStatistic>(jsonString);
         }
 
         public void AddEntry(EventEntry eventEntry)
@@ -220,9 +216,9 @@ namespace CyvaBex
                         // on the 20th removes the 1st. An entry older than every stored day is
                         // added and then removed at once. Each call adds at most one day, so one
                         // removal holds the count at 7 unless loaded data already held more.
-                        var day2 = Data.Keys.ToList();
-                        day2.Sort();
-                        Data.Remove(day2[0]);
+                        var sortedDays = Data.Keys.ToList();
+                        sortedDays.Sort();
+                        Data.Remove(sortedDays[0]);
                     }
 
                     // The file is saved after every non-null entry, so each event costs one file
@@ -322,14 +318,12 @@ namespace CyvaBex
 
         public string ToJsonString()
         {
-            var retVal = JsonConvert.SerializeObject(this);
-            return retVal;
+            return JsonConvert.SerializeObject(this);
         }
 
         public static EventStatisticDay DeserializeJsonString(string jsonString)
         {
-            var retVal = JsonConvert.DeserializeObject<EventStatisticDay>(jsonString);
-            return retVal;
+            return JsonConvert.DeserializeObject<EventStatisticDay>(jsonString);
         }
     }
 }

@@ -23,9 +23,9 @@ namespace CyvaBex
             allDays.Sort();
             // Keys are sorted ascending and walked from the end, so the most recent day becomes
             // the first section.
-            for (var currentDay = allDays.Count() - 1; currentDay >= 0; currentDay--)
+            for (var dayIndex = allDays.Count() - 1; dayIndex >= 0; dayIndex--)
             {
-                historyTable.Root.Add(CreateSectionForDay(allDays[currentDay], MMFluencyDirectConnector.EventHistoryData.Data[allDays[currentDay]]));
+                historyTable.Root.Add(CreateSectionForDay(allDays[dayIndex], MMFluencyDirectConnector.EventHistoryData.Data[allDays[dayIndex]]));
             }
         }
 
@@ -33,9 +33,9 @@ namespace CyvaBex
         {
             // "M" is the culture's month-day pattern, such as "March 14" under en-US.
             var section = new TableSection(date.ToString("M"));
-            for (var currentEntry = 0; currentEntry < day.Events.Count(); currentEntry++)
+            for (var entryIndex = 0; entryIndex < day.Events.Count(); entryIndex++)
             {
-                var entry = day.Events[currentEntry];
+                var entry = day.Events[entryIndex];
                 // Inserting each entry at index 0 reverses the stored order, so the entry added
                 // last that day is shown first.
                 section.Insert(0, CreateCellForEntry(entry));
@@ -47,7 +47,7 @@ namespace CyvaBex
         ViewCell CreateCellForEntry(EventEntry entry)
         {
             var stackForLayout = new StackLayout { Orientation = StackOrientation.Horizontal };
-            var an = new AbsoluteLayout();
+            var labelLayout = new AbsoluteLayout();
 
             var eventImage = new Image();
             eventImage.Margin = new Thickness(6, 6, 6, 6);
@@ -59,12 +59,12 @@ namespace CyvaBex
             var labelTime = new Label { Text = entry.TimeStamp.ToString("T"), TextColor = Color.Gray, VerticalOptions = LayoutOptions.Start, FontSize = fontSize };
             var labelMessage = new Label { Text = entry.Message, VerticalOptions = LayoutOptions.End, LineBreakMode = LineBreakMode.MiddleTruncation, FontSize = fontSize };
 
-            an.Children.Add(labelTime);
-            an.Children.Add(labelMessage);
-            an.Padding = new Thickness(0, 0, 0, 0);
-            an.Margin = new Thickness(0, 0, 0, 0);
-            an.VerticalOptions = LayoutOptions.Start;
-            an.HorizontalOptions = LayoutOptions.Start;
+            labelLayout.Children.Add(labelTime);
+            labelLayout.Children.Add(labelMessage);
+            labelLayout.Padding = new Thickness(0, 0, 0, 0);
+            labelLayout.Margin = new Thickness(0, 0, 0, 0);
+            labelLayout.VerticalOptions = LayoutOptions.Start;
+            labelLayout.HorizontalOptions = LayoutOptions.Start;
 
             labelTime.Margin = new Thickness(0, 4, 4, 4);
             // Both labels sit at the origin of one AbsoluteLayout. A top margin of fontSize + 8
@@ -73,7 +73,7 @@ namespace CyvaBex
 
             stackForLayout.Margin = new Thickness(0, 4, 0, 4);
             stackForLayout.Children.Add(eventImage);
-            stackForLayout.Children.Add(an);
+            stackForLayout.Children.Add(labelLayout);
             stackForLayout.HeightRequest = 200;
 
             var viewCell = new ViewCell();

@@ -18,8 +18,7 @@ namespace CyvaBex
 		public static GenericRequestInfo DeserializeJsonString (string jsonString)
 		{
 			// Returns null for a JSON "null" string and throws on malformed JSON.
-			GenericRequestInfo account = JsonConvert.DeserializeObject<GenericRequestInfo>(jsonString);
-			return account;
+			return JsonConvert.DeserializeObject<GenericRequestInfo>(jsonString);
 		}
 	}
 }

@@ -92,7 +92,7 @@ namespace CyvaBex
 
             // The history is read before any entry is added, so a write cannot empty the file
             // first; off the UI thread, whose context the read's continuations would wait for.
-            Task.Run(ReadConnectivityFile).Wait();
+            Task.Run(ReadEventFile).Wait();
         }
 
         public async Task WriteEventFile()
@@ -117,7 +117,7 @@ namespace CyvaBex
                 _drameTia.LogMessage(ex.Message);
             }
         }
-        public async Task ReadConnectivityFile()
+        public async Task ReadEventFile()
         {
             try
             {
@@ -476,9 +476,7 @@ namespace CyvaBex
             }
             catch (Exception ex)
             {
-                var message = ex.Message;
-
-                _drameTia.LogMessage("MMFluencyDirectConnector: " + message);
+                _drameTia.LogMessage("MMFluencyDirectConnector: " + ex.Message);
 
                 return false;
             }
@@ -726,16 +724,16 @@ namespace CyvaBex
             // The producer returns JSON for a string dictionary. If it is null, or the "URL" key
             // is missing, the method returns null. If the index has no server, the result depends
             // on what AudioRelayInfoByIndex returns.
-            Dictionary<string, string> list = JsonConvert.DeserializeObject<Dictionary<string, string>>(getCurrentAudioProducer().AudioRelayInfoByIndex(index));
-            if (list == null)
+            Dictionary<string, string> relayInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(getCurrentAudioProducer().AudioRelayInfoByIndex(index));
+            if (relayInfo == null)
             {
                 return null;
             }
 
-            if (list.ContainsKey("URL"))
+            if (relayInfo.ContainsKey("URL"))
             {
-                _drameTia.LogMessage("MMFluencyDirectConnector: audio relay server is " + list["URL"]);
-                return list["URL"];
+                _drameTia.LogMessage("MMFluencyDirectConnector: audio relay server is " + relayInfo["URL"]);
+                return relayInfo["URL"];
             }
             else
             {
@@ -1362,8 +1360,7 @@ namespace CyvaBex
         {
             // This is called on each connect, pair and register step, so every call writes a full
             // stack trace to the log.
-            string stackTrace = _hardwareHelper.GetStackTrace();
-            _drameTia.LogMessage("StackTrace for " + message + "\n" + stackTrace);
+            _drameTia.LogMessage("StackTrace for " + message + "\n" + _hardwareHelper.GetStackTrace());
         }
     }
 }

@@ -43,7 +43,7 @@ namespace CyvaBex
         {
 			 
             base.OnAppearing();
-			((MenuItem)this.ToolbarItems[0]).Command = _viewModel.PairDeviceCommand;
+			this.ToolbarItems[0].Command = _viewModel.PairDeviceCommand;
 			this.ToolbarItems.RemoveAt(0);
 			var done_toolbarItem = new ToolbarItem { Command = _viewModel.PairDeviceCommand, Text = AppResources.PairingPageDone, Priority = 0, Order = ToolbarItemOrder.Primary };
 			this.ToolbarItems.Add(done_toolbarItem);

@@ -272,9 +272,9 @@ namespace CyvaBex
 				StopAnimation ();
 				return;
 			}
-			bool scanResult = false;
+			bool paired = false;
 			try {
-				scanResult = await MMFluencyDirectConnector.Current.PairWithConfiguration ("", QRCODECONFIG);
+				paired = await MMFluencyDirectConnector.Current.PairWithConfiguration ("", QRCODECONFIG);
 
 			} catch (Exception ex) {
 				{
@@ -295,7 +295,7 @@ namespace CyvaBex
 				StopAnimation ();
 				return;
 			}
-			if (scanResult) {
+			if (paired) {
 				if (_canceled) {
 					StopAnimation ();
 					return;
@@ -339,7 +339,7 @@ namespace CyvaBex
 					var pairedAccounts = FDConfiguration.Current.PairedAccounts;
 					// An author ID that is already stored is refused, so the same user is never
 					// added twice.
-					if (pairedAccounts.HasAuthorIdName (account.AuthorId)) {
+					if (pairedAccounts.HasAuthorId (account.AuthorId)) {
 						_drameTia.LogMessage ("user " + account.FDLogin + " with authorID " + account.AuthorId + " is already paired");
 						_canceled = true;
 						await Application.Current.MainPage.DisplayAlert ("Pairing Error", "the user '" + account.FDLogin + "' is already paired", "Ok");
@@ -354,11 +354,11 @@ namespace CyvaBex
 
 					// Makes the display name unique: "anna", then "anna (#2)", "anna (#3)" and so
 					// on, until no stored account has that name.
-					int indexDoubly = 1;
+					int suffixNumber = 1;
 					account.DisplayName = account.FDLogin;
 					while (pairedAccounts.HasDisplayName (account.DisplayName)) {
-						indexDoubly++;
-						account.DisplayName = account.FDLogin + " (#" + indexDoubly.ToString () + ")";
+						suffixNumber++;
+						account.DisplayName = account.FDLogin + " (#" + suffixNumber.ToString () + ")";
 					}
 					pairedAccounts.accounts.Add (account);
 					pairedAccounts.selectedAccountGUID = account.GUID;
@@ -633,7 +633,7 @@ namespace CyvaBex
 						WSS = config.WSS,
 					};
 					var pairedAccounts = FDConfiguration.Current.PairedAccounts;
-					if (pairedAccounts.HasAuthorIdName (account.AuthorId)) {
+					if (pairedAccounts.HasAuthorId (account.AuthorId)) {
 						_drameTia.LogMessage ("user " + account.FDLogin + " with authorID " + account.AuthorId + " is already paired");
 						_canceled = true;
 						await Application.Current.MainPage.DisplayAlert ("Pairing Error", "the user '" + account.FDLogin + "' is already paired", "Ok");
@@ -646,11 +646,11 @@ namespace CyvaBex
 					}
 
 
-					int indexDoublty = 1;
+					int suffixNumber = 1;
 					account.DisplayName = account.FDLogin;
 					while (pairedAccounts.HasDisplayName (account.DisplayName)) {
-						indexDoublty++;
-						account.DisplayName = account.FDLogin + " (#" + indexDoublty.ToString () + ")";
+						suffixNumber++;
+						account.DisplayName = account.FDLogin + " (#" + suffixNumber.ToString () + ")";
 					}
 					pairedAccounts.accounts.Add (account);
 					pairedAccounts.selectedAccountGUID = account.GUID;

@@ -31,14 +31,12 @@ namespace CyvaBex {
 
         public string ToJsonString()
         {
-            var retVal = JsonConvert.SerializeObject(this);
-            return retVal;
+            return JsonConvert.SerializeObject(this);
         }
 
         public static Account DeserializeJsonString(string jsonString)
         {
-            var retVal = JsonConvert.DeserializeObject<Account>(jsonString);
-            return retVal;
+            return JsonConvert.DeserializeObject<Account>(jsonString);
         }
     }
 
@@ -60,8 +58,7 @@ namespace CyvaBex {
 
         public string ToJsonString()
         {
-            var retVal = JsonConvert.SerializeObject(this);
-            return retVal;
+            return JsonConvert.SerializeObject(this);
         }
 
         public Account currentAccount()
@@ -83,8 +80,7 @@ namespace CyvaBex {
 
         public static AccountList DeserializeJsonString(string jsonString)
         {
-            var retVal = JsonConvert.DeserializeObject<AccountList>(jsonString);
-            return retVal;
+            return JsonConvert.DeserializeObject<AccountList>(jsonString);
         }
 
         /// <summary>
@@ -105,7 +101,7 @@ namespace CyvaBex {
         /// <summary>
         /// Same rules as HasDisplayName, applied to AuthorId; authorId must not be null.
         /// </summary>
-        public bool HasAuthorIdName(string authorId)
+        public bool HasAuthorId(string authorId)
         {
             for (var i = 0; i < accounts.Count; i++)
             {

@@ -57,7 +57,6 @@ namespace CyvaBex
             Account account = FDConfiguration.Current.PairedAccounts.currentAccount();
             _dialogService.ShowLoading(AppResources.Initializing, MaskType.Black);
 
-            var drametia = DependencyService.Get<IDrameTia>();
             var serverConn = DependencyService.Get<IMMServerConnection>();
 
             string password = _crypto.DecryptData(account.EncryptedPassword);
@@ -65,7 +64,7 @@ namespace CyvaBex
 
             var author = DependencyService.Get<IMMAuthor>().GetAuthorForFDUser(serverConn, account.LoginName, account.Location);
 
-            drametia.UploadEncryptedLogFilesToWelreVanForDebugging(serverConn, author, this);
+            _drameTia.UploadEncryptedLogFilesToWelreVanForDebugging(serverConn, author, this);
         }
 
         /// <summary>

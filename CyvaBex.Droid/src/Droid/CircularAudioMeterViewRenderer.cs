@@ -32,7 +32,7 @@ namespace CyvaBex.Droid
 
         protected override void OnDraw(Canvas canvas)
         {
-            CircularAudioMeterView element = Element as CircularAudioMeterView;
+            CircularAudioMeterView element = Element;
 
 
             float xpos = 0;
@@ -59,22 +59,21 @@ namespace CyvaBex.Droid
             if (radius < 10) { radius = 10; }
 
 
-            var blankCircle = Xamarin.Forms.Color.White.ToAndroid();
-            var colorValue = Xamarin.Forms.Color.Green.ToAndroid();
+            var blankDialColor = Xamarin.Forms.Color.White.ToAndroid();
+            var arcColor = Xamarin.Forms.Color.Green.ToAndroid();
 
             Paint blankDialPaint = new Paint();
-            blankDialPaint.Color = blankCircle;
+            blankDialPaint.Color = blankDialColor;
             blankDialPaint.StrokeWidth = barWidth;
             blankDialPaint.AntiAlias = true;
             blankDialPaint.SetStyle(Paint.Style.Stroke);
             canvas.DrawCircle(xpos, ypos, radius, blankDialPaint);
 
-            // These names do not match their RectF roles; Set takes left, top, right, bottom,
-            // which these values supply in that order for a centred square.
-            float top = xpos - radius;
-            float bottom = ypos - radius;
+            // The centred square that the arc is drawn in.
+            float left = xpos - radius;
+            float top = ypos - radius;
             float right = xpos +  radius;
-            float left = ypos + radius;
+            float bottom = ypos + radius;
 
             var progress = element.Progress;
             // Each pass advances the drawn progress by 0.1 until it reaches Progress; a drop in
@@ -98,21 +97,21 @@ namespace CyvaBex.Droid
 
             // This reuses the same Paint object, so the white dial settings are overwritten; that
             // is fine only because the circle is already drawn.
-            Paint currentIdPaint = blankDialPaint;
-            currentIdPaint.Color = colorValue;
-            currentIdPaint.StrokeWidth = barWidth;
-            currentIdPaint.AntiAlias = true;
+            Paint arcPaint = blankDialPaint;
+            arcPaint.Color = arcColor;
+            arcPaint.StrokeWidth = barWidth;
+            arcPaint.AntiAlias = true;
             RectF rect = new RectF();
 
-            currentIdPaint.SetStyle(Paint.Style.Stroke);
+            arcPaint.SetStyle(Paint.Style.Stroke);
             var dialColors = new int[2]{
                 new Xamarin.Forms.Color(0, .9607843E0, .0784314E0, .9).ToAndroid().ToArgb(),
                 new Xamarin.Forms.Color(0, .9607843E0, .0784314E0, 1.0).ToAndroid().ToArgb()
             };
             float[] positions = new float[2] { 0f, 2f };
-            currentIdPaint.SetShader(new Android.Graphics.RadialGradient(xpos, ypos, radius, dialColors, positions, Android.Graphics.Shader.TileMode.Repeat));
-            rect.Set(top, bottom, right, left);
-            canvas.DrawArc(rect, startAngle, sweepAngle, false, currentIdPaint);
+            arcPaint.SetShader(new Android.Graphics.RadialGradient(xpos, ypos, radius, dialColors, positions, Android.Graphics.Shader.TileMode.Repeat));
+            rect.Set(left, top, right, bottom);
+            canvas.DrawArc(rect, startAngle, sweepAngle, false, arcPaint);
 
 
             // Asks for another frame while the animated value still lags Progress, which drives

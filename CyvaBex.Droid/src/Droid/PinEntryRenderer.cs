@@ -48,16 +48,13 @@ namespace CyvaBex.Droid
 
             try
             {
-                var control = Control;
-
-
-                IntPtr field_mHighlightPaint =
+                IntPtr cursorDrawableResField =
                     JNIEnv.GetFieldID(
                         JNIEnv.FindClass(typeof(TextView)), "mCursorDrawableRes", "I");
 
                 // Setting TextView's mCursorDrawableRes to 0 through JNI makes the cursor draw in
                 // the text colour; the field is private, so failures are only logged.
-                JNIEnv.SetField(Control.Handle, field_mHighlightPaint, 0);
+                JNIEnv.SetField(Control.Handle, cursorDrawableResField, 0);
 
 
             }

@@ -20,25 +20,25 @@ namespace CyvaBex.Droid
 
 			LayoutInflater inflater = Context.GetSystemService(global::Android.Content.Context.LayoutInflaterService) as LayoutInflater;
 
-			RadioGroup ring = new RadioGroup(Context);
-			ring.Orientation = global::Android.Widget.Orientation.Horizontal;
+			RadioGroup radioGroup = new RadioGroup(Context);
+			radioGroup.Orientation = global::Android.Widget.Orientation.Horizontal;
 			// Copies the checked button's text back to SelectedValue; -1 means nothing is checked.
-			ring.CheckedChange += (sender, eventArgs) =>
+			radioGroup.CheckedChange += (sender, eventArgs) =>
 			{
-				RadioGroup rb = (RadioGroup)sender;
-				if (rb.CheckedRadioButtonId != -1)
+				RadioGroup group = (RadioGroup)sender;
+				if (group.CheckedRadioButtonId != -1)
 				{
-					int id = rb.CheckedRadioButtonId;
-					Android.Views.View radioButton = rb.FindViewById(id);
-					int radioId = rb.IndexOfChild(radioButton);
-					var text = (rb.GetChildAt(radioId) as Android.Widget.RadioButton).Text;
+					int id = group.CheckedRadioButtonId;
+					Android.Views.View radioButton = group.FindViewById(id);
+					int childIndex = group.IndexOfChild(radioButton);
+					var text = (group.GetChildAt(childIndex) as Android.Widget.RadioButton).Text;
 					e.NewElement.SelectedValue = text;
 
 				}
 			};
 
 			// Stays 0 when no option matches SelectedValue, so the first option gets checked.
-			int checkedId = 0;
+			int checkedIndex = 0;
 			for (int i = 0; i < e.NewElement.Children.Count; i++)
 			{
 				SegmentedControlOption child = e.NewElement.Children[i];
@@ -49,7 +49,7 @@ namespace CyvaBex.Droid
 				
 				if(child.Text == Element.SelectedValue)
 				{
-					checkedId = i;
+					checkedIndex = i;
 				}
 
 				// Only the first and last buttons get their own backgrounds; a single option
@@ -62,13 +62,13 @@ namespace CyvaBex.Droid
 				{
 					radioButton.SetBackgroundResource(Resource.Drawable.segmented_control_last);
 				}
-				ring.AddView(radioButton);
+				radioGroup.AddView(radioButton);
 			}
 
 			// Checking fires CheckedChange, which writes the chosen text back to the element.
-			ring.Check(ring.GetChildAt(checkedId).Id);
+			radioGroup.Check(radioGroup.GetChildAt(checkedIndex).Id);
 
-			SetNativeControl(ring);
+			SetNativeControl(radioGroup);
 		}
 	}
 }

@@ -47,11 +47,10 @@ namespace CyvaBex.Droid
 
             try
             {
-                EditText editor = Control;
                 // Writes TextView's private mCursorDrawableRes field through JNI; the lookup
                 // throws where that field does not exist, and the catch absorbs it.
-                IntPtr f = Android.Runtime.JNIEnv.GetFieldID(Android.Runtime.JNIEnv.FindClass(typeof(TextView)), "mCursorDrawableRes", "I");
-                Android.Runtime.JNIEnv.SetField(editor.Handle, f, 0);
+                IntPtr cursorDrawableResField = Android.Runtime.JNIEnv.GetFieldID(Android.Runtime.JNIEnv.FindClass(typeof(TextView)), "mCursorDrawableRes", "I");
+                Android.Runtime.JNIEnv.SetField(Control.Handle, cursorDrawableResField, 0);
             }
             catch (Exception ex)
             {

@@ -113,7 +113,7 @@ namespace CyvaBex.Droid
 			var wr = BaseElement.WidthRequest > 0 ? BaseElement.WidthRequest : 200;
 			var hr = BaseElement.HeightRequest > 0 ? BaseElement.HeightRequest : 200;
 
-			using (var fbImg = new StateListDrawable ()) {
+			using (var stateList = new StateListDrawable ()) {
 				if (BaseElement.NormalImage != null) {
 					var source = BaseElement.NormalImage.File;
 
@@ -127,11 +127,11 @@ namespace CyvaBex.Droid
 					}
 					// Without a pressed image, the normal bitmap also covers the pressed state,
 					// and without a disabled image it covers the disabled state as well.
-					fbImg.AddState (new int[] { -Android.Resource.Attribute.StatePressed, Android.Resource.Attribute.StateEnabled }, normalbtn);
+					stateList.AddState (new int[] { -Android.Resource.Attribute.StatePressed, Android.Resource.Attribute.StateEnabled }, normalbtn);
 					if (BaseElement.PressedImage == null) {
-						fbImg.AddState (new int[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }, normalbtn);
+						stateList.AddState (new int[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }, normalbtn);
 						if (BaseElement.DisableImage == null) {
-							fbImg.AddState (new int[] { -Android.Resource.Attribute.StateEnabled }, normalbtn);
+							stateList.AddState (new int[] { -Android.Resource.Attribute.StateEnabled }, normalbtn);
 						}
 					}
 				}
@@ -148,7 +148,7 @@ namespace CyvaBex.Droid
 						pressbtn.Gravity = GravityFlags.FillHorizontal | GravityFlags.FillVertical;
 						_pressedBitmaps.Add (source, pressbtn);
 					}
-					fbImg.AddState (new int[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }, pressbtn);
+					stateList.AddState (new int[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }, pressbtn);
 				}
 				if (BaseElement.DisableImage != null) {
 					var source = BaseElement.DisableImage.File;
@@ -161,10 +161,10 @@ namespace CyvaBex.Droid
 						disablebtn.Gravity = GravityFlags.FillHorizontal | GravityFlags.FillVertical;
 						_disabledBitmaps.Add (source, disablebtn);
 					}
-					fbImg.AddState (new int[] { -Android.Resource.Attribute.StateEnabled }, disablebtn);
+					stateList.AddState (new int[] { -Android.Resource.Attribute.StateEnabled }, disablebtn);
 				}
 				if (Control != null) {
-					Control.Background = fbImg;
+					Control.Background = stateList;
 				}
 			}
 		}

@@ -813,9 +813,8 @@ namespace CyvaBex.ViewModels
                 // Starts from the shorter screen side, raised to at least 250, and takes the
                 // smaller of two-thirds of it or it minus 200. For example, 360 gives min(240,
                 // 160) = 160, 900 gives min(600, 700) = 600, and 200 is raised to 250, giving 50.
-                double min2 = Math.Max(250, Math.Min(_hardwareHelper.ScreenHeight, _hardwareHelper.ScreenWidth));
-                double count4 = Math.Min(min2 * 2 / 3, min2 - 200);
-                return count4;
+                double shortSide = Math.Max(250, Math.Min(_hardwareHelper.ScreenHeight, _hardwareHelper.ScreenWidth));
+                return Math.Min(shortSide * 2 / 3, shortSide - 200);
             }
         }
 
@@ -1053,17 +1052,17 @@ namespace CyvaBex.ViewModels
         }
 
         /// <summary>
-        /// Both branches do the same thing, so a release always goes through DelayedButtonRelease.
+        /// Both branches do the same thing, so a release always goes through HandleButtonRelease.
         /// </summary>
         void ButtonReleased()
         {
             if (IsRecording == true)
             {
-                DelayedButtonRelease();
+                HandleButtonRelease();
             }
             else
             {
-                DelayedButtonRelease();
+                HandleButtonRelease();
             }
         }
 
@@ -1072,7 +1071,7 @@ namespace CyvaBex.ViewModels
         /// when the press started recording in hold mode, or when the press did not start recording
         /// at all, which covers the release that follows a tap-to-stop.
         /// </summary>
-        void DelayedButtonRelease()
+        void HandleButtonRelease()
         {
             _drameTia.LogMessage("ButtonReleased BEGIN");
 
