@@ -16,7 +16,7 @@ namespace drameTia.Droid.Core
 		/// parameter type here requires changing both strings.
 		/// </summary>
 		[Register ("audioRouteChangedTo", "(Ljava/lang/String;)V", "GetAudioRouteChangedTo_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
-		void AudioRouteChangedTo (string value1);
+		void AudioRouteChangedTo (string newRoute);
 
 		[Register ("backgroundDisconnecting", "()V", "GetBackgroundDisconnectingHandler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
 		void BackgroundDisconnecting ();
@@ -28,17 +28,16 @@ namespace drameTia.Droid.Core
 		void BackgroundReconnecting ();
 
 		[Register ("canceledDownloadFor", "(Ljava/lang/String;)V", "GetCanceledDownloadFor_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
-		void CanceledDownloadFor (string outputName);
+		void CanceledDownloadFor (string domain);
 
 		[Register ("connectingToRecognizer", "()V", "GetConnectingToRecognizerHandler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
 		void ConnectingToRecognizer ();
 
 		/// <summary>
-		/// All three arguments arrive as Java strings, so the confidence values come through as
-		/// text, not numbers, and any parsing is left to the implementer.
+		/// All three arguments arrive as Java strings.
 		/// </summary>
 		[Register ("dictationResult", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetDictationResult_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
-		void DictationResult (string text, string confidenceString, string confs);
+		void DictationResult (string result, string audioTag, string key);
 
 		[Register ("disconnectingFromRecognizer", "()V", "GetDisconnectingFromRecognizerHandler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
 		void DisconnectingFromRecognizer ();
@@ -70,7 +69,7 @@ namespace drameTia.Droid.Core
 		/// without changing the descriptor would bind arguments to the wrong names.
 		/// </summary>
 		[Register ("interactiveResult", "(Lcom/welrevan/mobile/MMResultObject;Ljava/lang/String;Ljava/lang/String;)V", "GetInteractiveResult_Lcom_welrevan_mobile_MMResultObject_Ljava_lang_String_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
-		void InteractiveResult (MMResultObject result, string command, string transcription);
+		void InteractiveResult (MMResultObject resultObject, string audioTag, string key);
 
 		[Register ("localRecognizerAvailable", "()V", "GetLocalRecognizerAvailableHandler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
 		void LocalRecognizerAvailable ();
@@ -85,7 +84,7 @@ namespace drameTia.Droid.Core
 		void NetworkRestored ();
 
 		[Register ("newSessionId", "(Ljava/lang/String;)V", "GetNewSessionId_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
-		void NewSessionId (string value1);
+		void NewSessionId (string sessionId);
 
 		[Register ("recognizerActive", "()V", "GetRecognizerActiveHandler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
 		void RecognizerActive ();
@@ -112,7 +111,7 @@ namespace drameTia.Droid.Core
 		void RemoteSessionCanceled ();
 
 		[Register ("selectDictationField", "(Ljava/lang/String;)V", "GetSelectDictationField_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
-		void SelectDictationField (string line);
+		void SelectDictationField (string fieldId);
 
 		[Register ("stopRecordingRequest", "()V", "GetStopRecordingRequestHandler:drameTia.Droid.Core.IMMInteractiveProtocolInvoker, drameTia.Droid.Core")]
 		void StopRecordingRequest ();

@@ -11,7 +11,7 @@ namespace drameTia.Droid.Core
 	[Register ("com/welrevan/mobile/MMSpeechEditProtocol", "", "drameTia.Droid.Core.IMMSpeechEditProtocolInvoker")]
 	public interface IMMSpeechEditProtocol : IJavaObject, IDisposable {
 		[Register ("audioRouteChangedTo", "(Ljava/lang/String;)V", "GetAudioRouteChangedTo_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
-		void AudioRouteChangedTo (string value1);
+		void AudioRouteChangedTo (string newRoute);
 
 		[Register ("backgroundDisconnecting", "()V", "GetBackgroundDisconnectingHandler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
 		void BackgroundDisconnecting ();
@@ -23,7 +23,7 @@ namespace drameTia.Droid.Core
 		void BackgroundReconnecting ();
 
 		[Register ("canceledDownloadFor", "(Ljava/lang/String;)V", "GetCanceledDownloadFor_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
-		void CanceledDownloadFor (string outputName);
+		void CanceledDownloadFor (string domain);
 
 		[Register ("downloadingRecognizer", "()V", "GetDownloadingRecognizerHandler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
 		void DownloadingRecognizer ();
@@ -48,7 +48,7 @@ namespace drameTia.Droid.Core
 		/// different Java method name.
 		/// </summary>
 		[Register ("grammarResult", "(Lcom/welrevan/mobile/MMResultObject;Ljava/lang/String;Ljava/lang/String;)V", "GetGrammarResult_Lcom_welrevan_mobile_MMResultObject_Ljava_lang_String_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
-		void GrammarResult (MMResultObject result, string command, string transcription);
+		void GrammarResult (MMResultObject resultObject, string audioTag, string key);
 
 		[Register ("localRecognizerAvailable", "()V", "GetLocalRecognizerAvailableHandler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
 		void LocalRecognizerAvailable ();
@@ -90,7 +90,7 @@ namespace drameTia.Droid.Core
 		void RemoteSessionCanceled ();
 
 		[Register ("selectDictationField", "(Ljava/lang/String;)V", "GetSelectDictationField_Ljava_lang_String_Handler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
-		void SelectDictationField (string line);
+		void SelectDictationField (string fieldId);
 
 		[Register ("wakeWordCanceled", "()V", "GetWakeWordCanceledHandler:drameTia.Droid.Core.IMMSpeechEditProtocolInvoker, drameTia.Droid.Core")]
 		void WakeWordCanceled ();

@@ -128,29 +128,29 @@ namespace drameTia.Droid
             mListener.AudioListenerAddDiagnosticAudioStream(json, tag);
         }
 
-        void Core.IMMAudioProducerListener.TagAudioAsForegroundSpeechRequestNotification(string speechDetectedJson)
+        void Core.IMMAudioProducerListener.TagAudioAsForegroundSpeechRequestNotification(string json)
         {
-            mListener.TagAudioAsForegroundSpeechRequestNotification(speechDetectedJson, tag);
+            mListener.TagAudioAsForegroundSpeechRequestNotification(json, tag);
         }
 
-        void Core.IMMAudioProducerListener.CustomMessageReceived(string speechDetectedJson)
+        void Core.IMMAudioProducerListener.CustomMessageReceived(string json)
         {
-            mListener.CustomMessageReceived(speechDetectedJson, tag);
+            mListener.CustomMessageReceived(json, tag);
         }
 
-        void Core.IMMAudioProducerListener.LocalVadLoadStateChange(string speechDetectedJson)
+        void Core.IMMAudioProducerListener.LocalVadLoadStateChange(string json)
         {
-            mListener.LocalVadLoadStateChange(speechDetectedJson, tag);
+            mListener.LocalVadLoadStateChange(json, tag);
         }
 
-        void Core.IMMAudioProducerListener.UpdateRecognizerInfo(string speechDetectedJson)
+        void Core.IMMAudioProducerListener.UpdateRecognizerInfo(string json)
         {
-            mListener.UpdateRecognizerInfo(speechDetectedJson, tag);
+            mListener.UpdateRecognizerInfo(json, tag);
         }
 
-        void Core.IMMAudioProducerListener.NtpStatusChange(string speechDetectedJson)
+        void Core.IMMAudioProducerListener.NtpStatusChange(string json)
         {
-            mListener.NtpStatusChange(speechDetectedJson, tag);
+            mListener.NtpStatusChange(json, tag);
         }
     }
 

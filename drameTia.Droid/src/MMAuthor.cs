@@ -65,20 +65,20 @@ namespace drameTia.Droid
         }
 
         public IMMAuthor GetAuthorForFDUser
-                    (string appKey, string appSecret, string fdUser, string fdUserPassword)
+                    (string userName, string password, string locationName, string endpoint)
         {
             var mmAuthor = new MMAuthor();
-            mmAuthor.mAuthor = Core.MMAuthor.GetAuthorForFDUser(appKey, appSecret, fdUser, fdUserPassword);
+            mmAuthor.mAuthor = Core.MMAuthor.GetAuthorForFDUser(userName, password, locationName, endpoint);
             return mmAuthor;
         }
 
         public IMMAuthor GetAuthorForFDUser
-                    (IMMServerConnection serverConnection, string fdUser, string fdUserPassword)
+                    (IMMServerConnection serverConnection, string loginName, string cdsHomeStr)
         {
             var sc = (MMServerConnection)serverConnection;
             var mmAuthor = new MMAuthor();
             mmAuthor.mAuthor = Core.MMAuthor.GetAuthorForFDUser(
-                sc.mServerConnection, fdUser, fdUserPassword);
+                sc.mServerConnection, loginName, cdsHomeStr);
             return mmAuthor;
         }
 

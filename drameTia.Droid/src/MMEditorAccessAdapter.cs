@@ -287,14 +287,14 @@ namespace drameTia.Droid
         /// Left empty: watchers are neither stored nor forwarded, so text-change events never reach
         /// them through this adapter.
         /// </summary>
-        public void AddTextChangeListener(ITextWatcher water)
+        public void AddTextChangeListener(ITextWatcher watcher)
         {
         }
 
         /// <summary>
         /// Left empty, matching AddTextChangeListener; removing a watcher has no effect.
         /// </summary>
-        public void RemoveTextChangeListener(ITextWatcher water)
+        public void RemoveTextChangeListener(ITextWatcher watcher)
         {
         }
 

@@ -9,8 +9,8 @@ namespace drameTia.Droid
     public class MMEditorAccessAdapterInverse : IMMEditorAccess
     {
         /// <summary>
-        /// Typed only as the core editor access interface; the commands below cast it to other core
-        /// interfaces at call time.
+        /// The core editor access interface, which also carries the editing commands and the text
+        /// context that the members below forward to.
         /// </summary>
         public Core.IMMEditorAccess mListener;
 
@@ -36,7 +36,7 @@ namespace drameTia.Droid
         }
 
         /// <summary>
-        /// These members are called on the core editor access interface directly, with no cast.
+        /// These members are called on the core editor access interface directly.
         /// </summary>
         public bool HasFocus
         {
@@ -64,38 +64,36 @@ namespace drameTia.Droid
         }
 
         /// <summary>
-        /// Every editing command casts mListener to the core editing-commands delegate. If the
-        /// wrapped object does not implement it, the call throws InvalidCastException rather than
-        /// doing nothing.
+        /// Every editing command is forwarded unchanged to mListener.
         /// </summary>
         public void CopySelection()
         {
-            ((Core.IMMEditingCommandsDelegate) mListener).CopySelection();
+            mListener.CopySelection();
         }
 
         public void CutSelection()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).CutSelection();
+            mListener.CutSelection();
         }
 
         public void DeleteCurrentParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeleteCurrentParagraph();
+            mListener.DeleteCurrentParagraph();
         }
 
         public void DeleteCurrentSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeleteCurrentSentence();
+            mListener.DeleteCurrentSentence();
         }
 
         public void DeleteNextParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeleteNextParagraph();
+            mListener.DeleteNextParagraph();
         }
 
         public void DeleteNextSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeleteNextSentence();
+            mListener.DeleteNextSentence();
         }
 
         /// <summary>
@@ -103,47 +101,47 @@ namespace drameTia.Droid
         /// </summary>
         public void DeleteNextWords(int p0)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeleteNextWords(p0);
+            mListener.DeleteNextWords(p0);
         }
 
         public void DeletePreviousParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeletePreviousParagraph();
+            mListener.DeletePreviousParagraph();
         }
 
         public void DeletePreviousSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeletePreviousSentence();
+            mListener.DeletePreviousSentence();
         }
 
         public void DeletePreviousWords(int p0)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeletePreviousWords(p0);
+            mListener.DeletePreviousWords(p0);
         }
 
         public void DeleteSelection()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).DeleteSelection();
+            mListener.DeleteSelection();
         }
 
         public void Deselect()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).Deselect();
+            mListener.Deselect();
         }
 
         public void MoveCaretToBeginOfDocument()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToBeginOfDocument();
+            mListener.MoveCaretToBeginOfDocument();
         }
 
         public void MoveCaretToBeginOfParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToBeginOfParagraph();
+            mListener.MoveCaretToBeginOfParagraph();
         }
 
         public void MoveCaretToBeginOfSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToBeginOfSentence();
+            mListener.MoveCaretToBeginOfSentence();
         }
 
         /// <summary>
@@ -151,27 +149,27 @@ namespace drameTia.Droid
         /// </summary>
         public void MoveCaretToBeginOfText(string p0)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToBeginOfText(p0);
+            mListener.MoveCaretToBeginOfText(p0);
         }
 
         public void MoveCaretToEndOfDocument()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToEndOfDocument();
+            mListener.MoveCaretToEndOfDocument();
         }
 
         public void MoveCaretToEndOfParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToEndOfParagraph();
+            mListener.MoveCaretToEndOfParagraph();
         }
 
         public void MoveCaretToEndOfSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToEndOfSentence();
+            mListener.MoveCaretToEndOfSentence();
         }
 
         public void MoveCaretToEndOfText(string p0)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).MoveCaretToEndOfText(p0);
+            mListener.MoveCaretToEndOfText(p0);
         }
 
         /// <summary>
@@ -179,90 +177,90 @@ namespace drameTia.Droid
         /// </summary>
         public void NextField()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).NextField();
+            mListener.NextField();
         }
 
         public void PasteSelection()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).PasteSelection();
+            mListener.PasteSelection();
         }
 
         public void PreviousField()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).PreviousField();
+            mListener.PreviousField();
         }
 
         public void ScrollDown()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).ScrollDown();
+            mListener.ScrollDown();
         }
 
         public void ScrollSelectionToVisible()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).ScrollSelectionToVisible();
+            mListener.ScrollSelectionToVisible();
         }
 
         public void ScrollUp()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).ScrollUp();
+            mListener.ScrollUp();
         }
 
         public void SelectAll()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectAll();
+            mListener.SelectAll();
         }
 
         public void SelectCurrentParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectCurrentParagraph();
+            mListener.SelectCurrentParagraph();
         }
 
         public void SelectCurrentSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectCurrentSentence();
+            mListener.SelectCurrentSentence();
         }
 
         public void SelectNext()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectNext();
+            mListener.SelectNext();
         }
 
         public void SelectNextParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectNextParagraph();
+            mListener.SelectNextParagraph();
         }
 
         public void SelectNextSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectNextSentence();
+            mListener.SelectNextSentence();
         }
 
         /// <summary>
-        /// Same cast and the same unchecked count as the other word-count commands.
+        /// The same unchecked count as the other word-count commands.
         /// </summary>
         public void SelectNextWords(int p0)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectNextWords(p0);
+            mListener.SelectNextWords(p0);
         }
 
         public void SelectPrev()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectPrev();
+            mListener.SelectPrev();
         }
 
         public void SelectPreviousParagraph()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectPreviousParagraph();
+            mListener.SelectPreviousParagraph();
         }
 
         public void SelectPreviousSentence()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectPreviousSentence();
+            mListener.SelectPreviousSentence();
         }
 
         public void SelectPreviousWords(int p0)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectPreviousWords(p0);
+            mListener.SelectPreviousWords(p0);
         }
 
         /// <summary>
@@ -270,55 +268,53 @@ namespace drameTia.Droid
         /// </summary>
         public void SelectText(string p0)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).SelectText(p0);
+            mListener.SelectText(p0);
         }
 
         public void UndoLastAction()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).UndoLastAction();
+            mListener.UndoLastAction();
         }
 
         /// <summary>
-        /// Text access casts to the core text-context provider instead, a different interface from
-        /// the editing commands, so the wrapped object must implement both.
+        /// Text access goes to the text-context part of the core interface.
         /// </summary>
         public string EditorText
         {
-            get { return ((Core.IMMTextContextProvider)mListener).EditorText; }
-            set { ((Core.IMMTextContextProvider)mListener).EditorText = value; }
+            get { return mListener.EditorText; }
+            set { mListener.EditorText = value; }
         }
 
         /// <summary>
-        /// Uses the same cast to the text-context provider as EditorText and throws if it is
-        /// missing.
+        /// Read from the text-context part, as EditorText is.
         /// </summary>
         public string LeftContext()
         {
-            return ((Core.IMMTextContextProvider)mListener).LeftContext();
+            return mListener.LeftContext();
         }
 
         public string RightContext()
         {
-            return ((Core.IMMTextContextProvider)mListener).RightContext();
+            return mListener.RightContext();
         }
 
         /// <summary>
         /// Left empty: watchers are dropped and never reach the core object.
         /// </summary>
-        public void AddTextChangeListener(Android.Text.ITextWatcher water)
+        public void AddTextChangeListener(Android.Text.ITextWatcher watcher)
         {
         }
 
         /// <summary>
         /// Left empty, matching AddTextChangeListener.
         /// </summary>
-        public void RemoveTextChangeListener(Android.Text.ITextWatcher water)
+        public void RemoveTextChangeListener(Android.Text.ITextWatcher watcher)
         {
         }
 
         public void LowercaseSelection()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).LowercaseSelection();
+            mListener.LowercaseSelection();
         }
 
         /// <summary>
@@ -326,36 +322,35 @@ namespace drameTia.Droid
         /// </summary>
         public void LowercaseNextWords(int count)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).LowercaseNextWords(count);
+            mListener.LowercaseNextWords(count);
         }
 
         public void LowercasePreviousWords(int count)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).LowercasePreviousWords(count);
+            mListener.LowercasePreviousWords(count);
         }
 
         public void UppercaseSelection()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).UppercaseSelection();
+            mListener.UppercaseSelection();
         }
 
         public void UppercaseNextWords(int count)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).UppercaseNextWords(count);
+            mListener.UppercaseNextWords(count);
         }
 
         public void UppercasePreviousWords(int count)
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).UppercasePreviousWords(count);
+            mListener.UppercasePreviousWords(count);
         }
 
         /// <summary>
-        /// Same cast as the other commands; it throws if the wrapped object is not an
-        /// editing-commands delegate.
+        /// Forwarded as the other commands are.
         /// </summary>
         public void ToggleCase()
         {
-            ((Core.IMMEditingCommandsDelegate)mListener).ToggleCase();
+            mListener.ToggleCase();
         }
     }
 }

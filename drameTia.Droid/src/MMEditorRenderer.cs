@@ -26,7 +26,7 @@ namespace drameTia.Droid
                 // A direct cast: using this renderer for a plain Editor that is not an MMEditor
                 // throws InvalidCastException.
                 var mmEditor = (MMEditor) e.NewElement;
-                var adapter = new MMEditTextAdapter((EditText) Control, null);
+                var adapter = new MMEditTextAdapter(Control, null);
                 // The native control is wrapped twice, once for the core interface and once more
                 // for the shared one, because the Forms element expects the shared interface.
                 mmEditor.EditorAccess = new MMEditorAccessAdapterInverse(adapter);

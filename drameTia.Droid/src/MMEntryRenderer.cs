@@ -23,7 +23,7 @@ namespace drameTia.Droid
             {
                 MMEntry element = (MMEntry)e.NewElement;
 
-                MMEditTextAdapter core = new MMEditTextAdapter((EditText)Control, null);
+                MMEditTextAdapter core = new MMEditTextAdapter(Control, null);
                 element.EditorAccess = new MMEditorAccessAdapterInverse(core);
             }
         }

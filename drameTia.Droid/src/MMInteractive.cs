@@ -1,15 +1,13 @@
 using System;
 using Java.Lang;
 
-using Adapter=drameTia;
+using Shared=drameTia;
 
 [assembly: Xamarin.Forms.Dependency(typeof(drameTia.Droid.MMInteractive))]
 namespace drameTia.Droid
 {
-    using Droid = drameTia.Droid.Core;
-
     /// <summary>
-    /// Thin adapter that forwards every member to the shared Droid.MMInteractive.Instance singleton
+    /// Thin adapter that forwards every member to the shared Core.MMInteractive.Instance singleton
     /// and keeps no state of its own. Any number of these objects can exist, and all of them read
     /// and change the same native engine.
     /// </summary>
@@ -19,13 +17,13 @@ namespace drameTia.Droid
         {
         }
 
-        public Adapter.IMMServerConnection ServerConnection
+        public Shared.IMMServerConnection ServerConnection
         {
             get{
                 // Every read creates a new wrapper object, so two reads never return the same
                 // reference, even when they wrap the same native connection.
                 MMServerConnection result = new MMServerConnection();
-                result.mServerConnection = Droid.MMInteractive.Instance.ServerConnection;
+                result.mServerConnection = Core.MMInteractive.Instance.ServerConnection;
                 return result;
             }
         }
@@ -33,199 +31,199 @@ namespace drameTia.Droid
         public bool EagerResultFinalizationEnabled
         {
             get{
-                return Droid.MMInteractive.Instance.EagerResultFinalizationEnabled;
+                return Core.MMInteractive.Instance.EagerResultFinalizationEnabled;
             }
             set{
-                Droid.MMInteractive.Instance.EagerResultFinalizationEnabled = value;
+                Core.MMInteractive.Instance.EagerResultFinalizationEnabled = value;
             }
         }
 
         public float SpeedVsAccuracy
         {
             get{
-                return Droid.MMInteractive.Instance.SpeedVsAccuracy;
+                return Core.MMInteractive.Instance.SpeedVsAccuracy;
             }
             set{
-                Droid.MMInteractive.Instance.SpeedVsAccuracy = value;
+                Core.MMInteractive.Instance.SpeedVsAccuracy = value;
             }
         }
 
         public string AudioChannelIdentifier
         {
             get{
-                return Droid.MMInteractive.Instance.AudioChannelIdentifier;
+                return Core.MMInteractive.Instance.AudioChannelIdentifier;
             }
         }
 
         public float AudioLevel
         {
             get{
-                return Droid.MMInteractive.Instance.AudioLevel;
+                return Core.MMInteractive.Instance.AudioLevel;
             }
         }
 
         public int TimeLimitToContactCloudServers
         {
             get{
-                return Droid.MMInteractive.Instance.TimeLimitToContactCloudServers;
+                return Core.MMInteractive.Instance.TimeLimitToContactCloudServers;
             }
             set{
-                Droid.MMInteractive.Instance.TimeLimitToContactCloudServers = value;
+                Core.MMInteractive.Instance.TimeLimitToContactCloudServers = value;
             }
         }
         
-        public Adapter.IMMAuthor Author
+        public Shared.IMMAuthor Author
         {
             get{
                 // Every read wraps the native author in a new MMAuthor, so reference comparisons
                 // between reads do not hold.
-                return new MMAuthor(Droid.MMInteractive.Instance.Author);
+                return new MMAuthor(Core.MMInteractive.Instance.Author);
             }
         }
 
         public string CurrentAudioRoute
         {
             get{
-                return Droid.MMInteractive.Instance.CurrentAudioRoute;
+                return Core.MMInteractive.Instance.CurrentAudioRoute;
             }
         }
 
-        public Adapter.IMMInteractiveProtocol Delegate
+        public Shared.IMMInteractiveProtocol Delegate
         {
             set{
                 // Write-only. The value is wrapped in an adapter before it reaches the native
                 // side, and that happens even when the value is null.
-                Droid.MMInteractive.Instance.Delegate = new MMInteractiveProtocolAdapter(value); 
+                Core.MMInteractive.Instance.Delegate = new MMInteractiveProtocolAdapter(value); 
             }
         }
 
         public string Domain
         {
             get{
-                return Droid.MMInteractive.Instance.Domain;
+                return Core.MMInteractive.Instance.Domain;
             }
         }
 
-        public Adapter.IMMEditingCommandsDelegate EditingCommandsDelegate
+        public Shared.IMMEditingCommandsDelegate EditingCommandsDelegate
         {
             set{
                 // Write-only. The value is wrapped in a new adapter each time it is assigned.
-                Droid.MMInteractive.Instance.EditingCommandsDelegate = new MMEditingCommandsDelegateAdapter(value); 
+                Core.MMInteractive.Instance.EditingCommandsDelegate = new MMEditingCommandsDelegateAdapter(value); 
             }
         }
 
         public bool IsLocalRecognizer
         {
             get{
-                return Droid.MMInteractive.Instance.IsLocalRecognizer;
+                return Core.MMInteractive.Instance.IsLocalRecognizer;
             }
         }
 
         public bool IsConnected
         {
             get{
-                return Droid.MMInteractive.Instance.IsConnected;
+                return Core.MMInteractive.Instance.IsConnected;
             }
         }
 
         public bool IsRecording
         {
-            get { return Droid.MMInteractive.Instance.IsRecording; }
+            get { return Core.MMInteractive.Instance.IsRecording; }
         }
 
         public int MinSilenceForAutoStopRecording
         {
             get{
-                return Droid.MMInteractive.Instance.MinSilenceForAutoStopRecording;
+                return Core.MMInteractive.Instance.MinSilenceForAutoStopRecording;
             }
             set{
-                Droid.MMInteractive.Instance.MinSilenceForAutoStopRecording = value;
+                Core.MMInteractive.Instance.MinSilenceForAutoStopRecording = value;
             }
         }
         
         public bool SaveAudioFromGrammars
         {
             get{
-                return Droid.MMInteractive.Instance.SaveAudioFromGrammars;
+                return Core.MMInteractive.Instance.SaveAudioFromGrammars;
             }
             set{
-                Droid.MMInteractive.Instance.SaveAudioFromGrammars = value;
+                Core.MMInteractive.Instance.SaveAudioFromGrammars = value;
             }
         }
 
         public int VadTimeout
         {
             get{
-                return Droid.MMInteractive.Instance.VadTimeout;
+                return Core.MMInteractive.Instance.VadTimeout;
             }
             set{
-                Droid.MMInteractive.Instance.VadTimeout = value;
+                Core.MMInteractive.Instance.VadTimeout = value;
             }
         }
         
         public int SlowPingResponseThreshold
         {
             get{
-                return Droid.MMInteractive.Instance.SlowPingResponseThreshold;
+                return Core.MMInteractive.Instance.SlowPingResponseThreshold;
             }
             set{
-                Droid.MMInteractive.Instance.SlowPingResponseThreshold = value;
+                Core.MMInteractive.Instance.SlowPingResponseThreshold = value;
             }
         }
 
         public string DebugServer
         {
             get{
-                return Droid.MMInteractive.Instance.DebugServer;
+                return Core.MMInteractive.Instance.DebugServer;
             }
             set{
-                Droid.MMInteractive.Instance.DebugServer = value;
+                Core.MMInteractive.Instance.DebugServer = value;
             }
         }
 
         public int DebugServerPort
         {
             get{
-                return Droid.MMInteractive.Instance.DebugServerPort;
+                return Core.MMInteractive.Instance.DebugServerPort;
             }
             set{
-                Droid.MMInteractive.Instance.DebugServerPort = value;
+                Core.MMInteractive.Instance.DebugServerPort = value;
             }
         }
 
         public int CompleteTimeout
         {
             get{
-                return Droid.MMInteractive.Instance.CompleteTimeout;
+                return Core.MMInteractive.Instance.CompleteTimeout;
             }
             set{
-                Droid.MMInteractive.Instance.CompleteTimeout = value;
+                Core.MMInteractive.Instance.CompleteTimeout = value;
             }
         }
 
         public int IncompleteTimeout
         {
             get{
-                return Droid.MMInteractive.Instance.IncompleteTimeout;
+                return Core.MMInteractive.Instance.IncompleteTimeout;
             }
             set{
-                Droid.MMInteractive.Instance.IncompleteTimeout = value;
+                Core.MMInteractive.Instance.IncompleteTimeout = value;
             }
         }
 
         public bool SendOnlyCompleteDicatation
         {
             get{
-                return Droid.MMInteractive.Instance.SendOnlyCompleteDicatation;
+                return Core.MMInteractive.Instance.SendOnlyCompleteDicatation;
             }
             set{
-                Droid.MMInteractive.Instance.SendOnlyCompleteDicatation = value;
+                Core.MMInteractive.Instance.SendOnlyCompleteDicatation = value;
             }
         }
 
         public string SessionId{
             get{
-                return Droid.MMInteractive.Instance.SessionId;
+                return Core.MMInteractive.Instance.SessionId;
             }
         }
 
@@ -234,10 +232,10 @@ namespace drameTia.Droid
             get{
                 // The cross-platform name WakeWordString maps to the native MWakeWordString
                 // member.
-                return Droid.MMInteractive.Instance.MWakeWordString;
+                return Core.MMInteractive.Instance.MWakeWordString;
             }
             set{
-                Droid.MMInteractive.Instance.MWakeWordString = value;
+                Core.MMInteractive.Instance.MWakeWordString = value;
             }
         }
 
@@ -245,7 +243,7 @@ namespace drameTia.Droid
         {
             get{
                 // The native side returns a boxed Java Boolean; null reads as false.
-                return Droid.MMInteractive.Instance.IsWakeWordDetected?.BooleanValue() ?? false;
+                return Core.MMInteractive.Instance.IsWakeWordDetected?.BooleanValue() ?? false;
             }
         }
 
@@ -254,7 +252,7 @@ namespace drameTia.Droid
             get{
                 // Unlike the neighbouring wake-word properties, this one is read as a plain bool
                 // with no Java Boolean unwrapping.
-                return Droid.MMInteractive.Instance.IsWaitingForWakeWord;
+                return Core.MMInteractive.Instance.IsWaitingForWakeWord;
             }
         }
 
@@ -262,7 +260,7 @@ namespace drameTia.Droid
         {
             get{
                 // The boxed Java Boolean is unwrapped here; null reads as false.
-                return Droid.MMInteractive.Instance.IsWaitingForUtterance?.BooleanValue() ?? false;
+                return Core.MMInteractive.Instance.IsWaitingForUtterance?.BooleanValue() ?? false;
             }
         }
 
@@ -271,49 +269,49 @@ namespace drameTia.Droid
             get{
                 // IsWakeWordEnabled is a method on the native side, and its boxed Java Boolean
                 // result is unwrapped here; null reads as false.
-                return Droid.MMInteractive.Instance.IsWakeWordEnabled()?.BooleanValue() ?? false;
+                return Core.MMInteractive.Instance.IsWakeWordEnabled()?.BooleanValue() ?? false;
             }
         }
 
         public bool ListensToWakeWord
         {
             get{
-                return Droid.MMInteractive.Instance.ListensToWakeWord;
+                return Core.MMInteractive.Instance.ListensToWakeWord;
             }
         }
 
         public bool VoiceIsolation
         {
             get{
-                return Droid.MMInteractive.Instance.VoiceIsolation;
+                return Core.MMInteractive.Instance.VoiceIsolation;
             }
             set{
-                Droid.MMInteractive.Instance.VoiceIsolation = value;
+                Core.MMInteractive.Instance.VoiceIsolation = value;
             }
         }
 		
         public double WakeWordPendingTimeout
         {
             get{
-                return Droid.MMInteractive.Instance.WakeWordPendingTimeout;
+                return Core.MMInteractive.Instance.WakeWordPendingTimeout;
             }
             set{
-                Droid.MMInteractive.Instance.WakeWordPendingTimeout = value;
+                Core.MMInteractive.Instance.WakeWordPendingTimeout = value;
             }
         }
 
         public string FormatString(string p0, string p1, string p2)
         {
             // This is a static call on the native class and does not use the singleton instance.
-            return Droid.MMInteractive.FormatString(p0, p1, p2);
+            return Core.MMInteractive.FormatString(p0, p1, p2);
         }
 
         public void AddAudioTag(string p0, string p1)
         {
-            Droid.MMInteractive.Instance.AddAudioTag(p0, p1);
+            Core.MMInteractive.Instance.AddAudioTag(p0, p1);
         }
 
-        public void AddGrammarWithName(string p0, string p1, Adapter.IMMHelp p2)
+        public void AddGrammarWithName(string p0, string p1, Shared.IMMHelp p2)
         {
             // Precondition: p2 must be the MMHelp type from this layer. Any other IMMHelp
             // implementation throws InvalidCastException here, and a null p2 throws when
@@ -321,70 +319,70 @@ namespace drameTia.Droid
             MMHelp help = (MMHelp)p2;
 
             // Only the wrapped native help object is passed on, not the adapter itself.
-            Droid.MMInteractive.Instance.AddGrammarWithName(p0, p1, help.mHelp);
+            Core.MMInteractive.Instance.AddGrammarWithName(p0, p1, help.mHelp);
         }
 
         public void AddWord(string p0, string p1)
         {
-            Droid.MMInteractive.Instance.AddWord(p0, p1);
+            Core.MMInteractive.Instance.AddWord(p0, p1);
         }
 
         public void AddWordList(string[] p0, string p1)
         {
             // The cast succeeds because a C# array implements IList<string>. A null array is
             // passed through as null.
-            Droid.MMInteractive.Instance.AddWordList((System.Collections.Generic.IList<string>)p0, p1);
+            Core.MMInteractive.Instance.AddWordList(p0, p1);
         }
 
         public void RemoveWord(string p0)
         {
-            Droid.MMInteractive.Instance.RemoveWord(p0);
+            Core.MMInteractive.Instance.RemoveWord(p0);
         }
 
         public void RemoveWordList(string[] p0)
         {
             // The array is passed through the IList<string> interface, and a null array stays
             // null.
-            Droid.MMInteractive.Instance.RemoveWordList((System.Collections.Generic.IList<string>)p0);
+            Core.MMInteractive.Instance.RemoveWordList(p0);
         }
 
-        public void CancelAllRecognizerDownloads(Adapter.IMMAuthor p0)
+        public void CancelAllRecognizerDownloads(Shared.IMMAuthor p0)
         {
             // Precondition: p0 must be an MMAuthor created by this layer, because the native call
             // needs the wrapped mAuthor.
             MMAuthor author = (MMAuthor)p0;
             // The second argument is always true here, so the cross-platform API cannot choose the
             // other value.
-            Droid.MMInteractive.Instance.CancelAllRecognizerDownloads(author.mAuthor, true);
+            Core.MMInteractive.Instance.CancelAllRecognizerDownloads(author.mAuthor, true);
         }
 
         public void ClearAudioTags()
         {
-            Droid.MMInteractive.Instance.ClearAudioTags();
+            Core.MMInteractive.Instance.ClearAudioTags();
         }
 
-        public void Configure(Adapter.IMMServerConnection p0)
+        public void Configure(Shared.IMMServerConnection p0)
         {
             // Precondition: p0 must be an MMServerConnection, for example one returned by the
             // ServerConnection getter, since only that type carries mServerConnection.
             MMServerConnection connection = (MMServerConnection)p0;
             
-            Droid.MMInteractive.Instance.Configure(connection.mServerConnection);
+            Core.MMInteractive.Instance.Configure(connection.mServerConnection);
         }
 
         public void Connect()
         {
-            Droid.MMInteractive.Instance.Connect();
+            Core.MMInteractive.Instance.Connect();
         }
 
         public void Connect(bool allowUpdates)
         {
             // The flag is boxed to Java.Lang.Boolean so that this call picks the native overload
             // that takes allowUpdates.
-            Droid.MMInteractive.Instance.Connect(Java.Lang.Boolean.ValueOf(allowUpdates));
+            Core.MMInteractive.Instance.Connect(Java.Lang.Boolean.ValueOf(allowUpdates));
         }
 
-        public void ConnectToolbar(Adapter.IMMToolbar p0)
+        public void ConnectToolbar(Shared.IMMToolbar p0)
         {
             // The cast requires an MMToolbar, so any other IMMToolbar implementation throws
             // InvalidCastException.
@@ -413,11 +411,11 @@ namespace drameTia.Droid
             MMToolbarAdapterInverse toolbarAdapter = (MMToolbarAdapterInverse)sender.ToolbarAdapter;
 
             // This native toolbar is the one the cross-platform side created and passed in.
-            Droid.MMToolbar nativeToolbar = toolbarAdapter.NativeToolbar;
+            Core.MMToolbar nativeToolbar = toolbarAdapter.NativeToolbar;
 
             // Connection goes through MMSpeechEdit, while DisconnectToolbar goes through
             // MMInteractive, so connecting and disconnecting do not use the same native object.
-            Droid.MMSpeechEdit.Instance.ConnectToolbar(nativeToolbar);
+            Core.MMSpeechEdit.Instance.ConnectToolbar(nativeToolbar);
 
             // The listener is cleared after the native connection is made, so this object no
             // longer gets callbacks from that toolbar.
@@ -426,242 +424,242 @@ namespace drameTia.Droid
 
         public void DisableEditingCommands()
         {
-            Droid.MMInteractive.Instance.DisableEditingCommands();
+            Core.MMInteractive.Instance.DisableEditingCommands();
         }
 
         public void DisableField(string p0)
         {
-            Droid.MMInteractive.Instance.DisableField(p0);
+            Core.MMInteractive.Instance.DisableField(p0);
         }
 
         public void DisconnectToolbar()
         {
-            Droid.MMInteractive.Instance.DisconnectToolbar();
+            Core.MMInteractive.Instance.DisconnectToolbar();
         }
 
-        public void DownloadRecognizer(string p0, Adapter.IMMAuthor p1)
+        public void DownloadRecognizer(string p0, Shared.IMMAuthor p1)
         {
             // Precondition: p1 must be an MMAuthor, otherwise the cast throws.
             MMAuthor author = (MMAuthor)p1;
 
-            Droid.MMInteractive.Instance.DownloadRecognizer(p0, author.mAuthor);
+            Core.MMInteractive.Instance.DownloadRecognizer(p0, author.mAuthor);
         }
 
         public void EnableDictation(bool p0)
         {
-            Droid.MMInteractive.Instance.EnableDictation(p0);
+            Core.MMInteractive.Instance.EnableDictation(p0);
         }
 
         public void EnableDictationWithContext(string p0, string p1)
         {
-            Droid.MMInteractive.Instance.EnableDictationWithContext(p0, p1);
+            Core.MMInteractive.Instance.EnableDictationWithContext(p0, p1);
         }
 
-        public void EnableEditingCommandsWithContextProvider(Adapter.IMMTextContextProvider p0)
+        public void EnableEditingCommandsWithContextProvider(Shared.IMMTextContextProvider p0)
         {
             // The context provider is wrapped in a new adapter on every call.
-            Droid.MMInteractive.Instance.EnableEditingCommandsWithContextProvider(new MMTextContextProviderAdapter(p0)); ;
+            Core.MMInteractive.Instance.EnableEditingCommandsWithContextProvider(new MMTextContextProviderAdapter(p0)); ;
         }
 
         public void EnableField(string p0)
         {
-            Droid.MMInteractive.Instance.EnableField(p0);
+            Core.MMInteractive.Instance.EnableField(p0);
         }
 
         public void FinalizeDocument(string p0)
         {
-            Droid.MMInteractive.Instance.FinalizeDocument(p0);
+            Core.MMInteractive.Instance.FinalizeDocument(p0);
         }
 
-        public float GetRecognizerDownloadProgress(string p0, Adapter.IMMAuthor p1)
+        public float GetRecognizerDownloadProgress(string p0, Shared.IMMAuthor p1)
         {
             // Precondition: p1 must be an MMAuthor, otherwise the cast throws.
             MMAuthor author = (MMAuthor)p1;
 
-            return Droid.MMInteractive.Instance.GetRecognizerDownloadProgress(p0, author.mAuthor);
+            return Core.MMInteractive.Instance.GetRecognizerDownloadProgress(p0, author.mAuthor);
         }
 
-        public Adapter.IMMHelp HelpForAbbreviations()
+        public Shared.IMMHelp HelpForAbbreviations()
         {
-            return new MMHelp(Droid.MMInteractive.Instance.HelpForAbbreviations());
+            return new MMHelp(Core.MMInteractive.Instance.HelpForAbbreviations());
         }
 
-        public Adapter.IMMHelp HelpForActiveFields()
+        public Shared.IMMHelp HelpForActiveFields()
         {
-            return new MMHelp(Droid.MMInteractive.Instance.HelpForActiveFields());
+            return new MMHelp(Core.MMInteractive.Instance.HelpForActiveFields());
         }
 
-        public bool IsDownloadingRecognizer(string p0, Adapter.IMMAuthor p1)
-        {
-            // Precondition: p1 must be an MMAuthor, otherwise the cast throws.
-            MMAuthor author = (MMAuthor)p1;
-            return Droid.MMInteractive.Instance.IsDownloadingRecognizer(p0, author.mAuthor);
-        }
-
-        public bool IsRecognizerDownloaded(string p0, Adapter.IMMAuthor p1)
+        public bool IsDownloadingRecognizer(string p0, Shared.IMMAuthor p1)
         {
             // Precondition: p1 must be an MMAuthor, otherwise the cast throws.
             MMAuthor author = (MMAuthor)p1;
+            return Core.MMInteractive.Instance.IsDownloadingRecognizer(p0, author.mAuthor);
+        }
 
-            return Droid.MMInteractive.Instance.IsRecognizerDownloaded(p0, author.mAuthor);
+        public bool IsRecognizerDownloaded(string p0, Shared.IMMAuthor p1)
+        {
+            // Precondition: p1 must be an MMAuthor, otherwise the cast throws.
+            MMAuthor author = (MMAuthor)p1;
+
+            return Core.MMInteractive.Instance.IsRecognizerDownloaded(p0, author.mAuthor);
         }
 
         public string[] ListAllEnabledField()
         {
-            return Droid.MMInteractive.Instance.ListAllEnabledField();
+            return Core.MMInteractive.Instance.ListAllEnabledField();
         }
 
         public string[] ListAllFields()
         {
-            return Droid.MMInteractive.Instance.ListAllFields();
+            return Core.MMInteractive.Instance.ListAllFields();
         }
 
         public void NewDocument(string p0)
         {
-            Droid.MMInteractive.Instance.NewDocument(p0);
+            Core.MMInteractive.Instance.NewDocument(p0);
         }
 
         public void AddAnnotationLogKey(string key, string value, int resultId)
         {
             // The cross-platform name AddAnnotationLogKey maps to the native
             // AddResultAnnotationLog.
-            Droid.MMInteractive.Instance.AddResultAnnotationLog(key, value, resultId);
+            Core.MMInteractive.Instance.AddResultAnnotationLog(key, value, resultId);
         }
 
-        public void PrepareSessionForAuthor(Adapter.IMMAuthor p0, string p1, bool p2)
+        public void PrepareSessionForAuthor(Shared.IMMAuthor p0, string p1, bool p2)
         {
             // Precondition: p0 must be an MMAuthor, otherwise the cast throws.
             MMAuthor author = (MMAuthor)p0;
 
-            Droid.MMInteractive.Instance.PrepareSessionForAuthor(author.mAuthor, p1, p2);
+            Core.MMInteractive.Instance.PrepareSessionForAuthor(author.mAuthor, p1, p2);
         }
 
-        public void PrepareSessionForAuthor(Adapter.IMMAuthor a, string domain, Adapter.MMRecognizerConnectionType connectionType)
+        public void PrepareSessionForAuthor(Shared.IMMAuthor a, string domain, Shared.MMRecognizerConnectionType connectionType)
         {
             // Precondition: a must be an MMAuthor, otherwise the cast throws.
             MMAuthor author = (MMAuthor)a;
 
             // RemoteOnly is the fallback. A connectionType value outside the four cases below,
             // such as an int cast to the enum, silently becomes RemoteOnly.
-            Droid.MMRecognizerConnectionType con = Droid.MMRecognizerConnectionType.RemoteOnly;
+            Core.MMRecognizerConnectionType con = Core.MMRecognizerConnectionType.RemoteOnly;
 
             // This is a one-to-one mapping between the enums. A new member added to the
             // cross-platform enum must also be added here, or it falls back to RemoteOnly.
             switch(connectionType)
             {
-                case Adapter.MMRecognizerConnectionType.LocalOnly: con = Droid.MMRecognizerConnectionType.LocalOnly; 
+                case Shared.MMRecognizerConnectionType.LocalOnly: con = Core.MMRecognizerConnectionType.LocalOnly; 
                     break;
-                case Adapter.MMRecognizerConnectionType.RemoteOnly: con = Droid.MMRecognizerConnectionType.RemoteOnly; 
+                case Shared.MMRecognizerConnectionType.RemoteOnly: con = Core.MMRecognizerConnectionType.RemoteOnly; 
                     break;
-                case Adapter.MMRecognizerConnectionType.LocalWithRemoteBackup : con = Droid.MMRecognizerConnectionType.LocalWithRemoteBackup; 
+                case Shared.MMRecognizerConnectionType.LocalWithRemoteBackup : con = Core.MMRecognizerConnectionType.LocalWithRemoteBackup; 
                     break;
-                case Adapter.MMRecognizerConnectionType.RemoteWithLocalBackup : con = Droid.MMRecognizerConnectionType.RemoteWithLocalBackup; 
+                case Shared.MMRecognizerConnectionType.RemoteWithLocalBackup : con = Core.MMRecognizerConnectionType.RemoteWithLocalBackup; 
                     break;
             }
 
-            Droid.MMInteractive.Instance.PrepareSessionForAuthor(author.mAuthor, domain, con);
+            Core.MMInteractive.Instance.PrepareSessionForAuthor(author.mAuthor, domain, con);
         }
 
-        public void PrepareSessionForAuthor(Adapter.IMMAuthor a, string domain, string applicationIdentifer , Adapter.MMRecognizerConnectionType connectionType)
+        public void PrepareSessionForAuthor(Shared.IMMAuthor a, string domain, string applicationIdentifer , Shared.MMRecognizerConnectionType connectionType)
         {
             // Precondition: a must be an MMAuthor, otherwise the cast throws.
             MMAuthor author = (MMAuthor)a;
 
             // Same fallback as the three-argument overload: an unmatched connectionType becomes
             // RemoteOnly.
-            Droid.MMRecognizerConnectionType con = Droid.MMRecognizerConnectionType.RemoteOnly;
+            Core.MMRecognizerConnectionType con = Core.MMRecognizerConnectionType.RemoteOnly;
 
             // This mapping has to stay in step with the switch in the three-argument overload.
             switch(connectionType)
             {
-                case Adapter.MMRecognizerConnectionType.LocalOnly: con = Droid.MMRecognizerConnectionType.LocalOnly; 
+                case Shared.MMRecognizerConnectionType.LocalOnly: con = Core.MMRecognizerConnectionType.LocalOnly; 
                     break;
-                case Adapter.MMRecognizerConnectionType.RemoteOnly: con = Droid.MMRecognizerConnectionType.RemoteOnly; 
+                case Shared.MMRecognizerConnectionType.RemoteOnly: con = Core.MMRecognizerConnectionType.RemoteOnly; 
                     break;
-                case Adapter.MMRecognizerConnectionType.LocalWithRemoteBackup : con = Droid.MMRecognizerConnectionType.LocalWithRemoteBackup; 
+                case Shared.MMRecognizerConnectionType.LocalWithRemoteBackup : con = Core.MMRecognizerConnectionType.LocalWithRemoteBackup; 
                     break;
-                case Adapter.MMRecognizerConnectionType.RemoteWithLocalBackup : con = Droid.MMRecognizerConnectionType.RemoteWithLocalBackup; 
+                case Shared.MMRecognizerConnectionType.RemoteWithLocalBackup : con = Core.MMRecognizerConnectionType.RemoteWithLocalBackup; 
                     break;
             }
 
-            Droid.MMInteractive.Instance.PrepareSessionForAuthor(author.mAuthor, domain, applicationIdentifer, con);
+            Core.MMInteractive.Instance.PrepareSessionForAuthor(author.mAuthor, domain, applicationIdentifer, con);
         }
 
         public void RemoveFormFillingField(string p0)
         {
-            Droid.MMInteractive.Instance.RemoveFormFillingField(p0);
+            Core.MMInteractive.Instance.RemoveFormFillingField(p0);
         }
 
         public void RemoveGrammar(string p0)
         {
-            Droid.MMInteractive.Instance.RemoveGrammar(p0);
+            Core.MMInteractive.Instance.RemoveGrammar(p0);
         }
 
         public void SaveAudioFile(string p0)
         {
-            Droid.MMInteractive.Instance.SaveAudioFile(p0);
+            Core.MMInteractive.Instance.SaveAudioFile(p0);
         }
 
         public void SaveAudioFile(string p0, string p1, string p2)
         {
-            Droid.MMInteractive.Instance.SaveAudioFile(p0, p1, p2);
+            Core.MMInteractive.Instance.SaveAudioFile(p0, p1, p2);
         }
 
         public void SetClientSessionTimeout(int p0)
         {
-            Droid.MMInteractive.Instance.SetClientSessionTimeout(p0);
+            Core.MMInteractive.Instance.SetClientSessionTimeout(p0);
         }
 
         public void SetCloudCallTimeout(int p0)
         {
-            Droid.MMInteractive.Instance.SetCloudCallTimeout(p0);
+            Core.MMInteractive.Instance.SetCloudCallTimeout(p0);
         }
 
         public void SetCloudConnectionTimeout(int p0)
         {
-            Droid.MMInteractive.Instance.SetCloudConnectionTimeout(p0);
+            Core.MMInteractive.Instance.SetCloudConnectionTimeout(p0);
         }
 
         public void StartRecording()
         {
-            Droid.MMInteractive.Instance.StartRecording();
+            Core.MMInteractive.Instance.StartRecording();
         }
 
         public void StartRecordingWithWakeWordSupport() 
         {
             // Passing true selects the native recording overload with wake-word support. The
             // no-argument StartRecording uses the plain overload.
-            Droid.MMInteractive.Instance.StartRecording(true);
+            Core.MMInteractive.Instance.StartRecording(true);
         }
 
         public bool TriggerWakeWord()
         {
-            return Droid.MMInteractive.Instance.TriggerWakeWord();
+            return Core.MMInteractive.Instance.TriggerWakeWord();
         }
 
         public void StopRecording()
         {
-            Droid.MMInteractive.Instance.StopRecording();
+            Core.MMInteractive.Instance.StopRecording();
         }
 
         public void TerminateConnection()
         {
-            Droid.MMInteractive.Instance.TerminateConnection();
+            Core.MMInteractive.Instance.TerminateConnection();
         }
 
         public int PingCloudServer()
         {
-            return Droid.MMInteractive.Instance.PingCloudServer();
+            return Core.MMInteractive.Instance.PingCloudServer();
         }
 
         public void SendFeedback(string message, bool isGeneralFeedback)
         {
-            Droid.MMInteractive.Instance.SendFeedback(message, isGeneralFeedback);
+            Core.MMInteractive.Instance.SendFeedback(message, isGeneralFeedback);
         }
 
         public void RecordFromWavFile(string filename)
         {
-            Droid.MMInteractive.Instance.RecordFromWavFile(filename);
+            Core.MMInteractive.Instance.RecordFromWavFile(filename);
         }
 
         public void ShowMicrophoneModesInterface()

@@ -9,7 +9,7 @@ namespace drameTia.Droid
     using Android.OS;
     using Android.Webkit;
 
-    using Token = drameTia.Droid.Core.MMEditingCommand;
+    using CoreEditingCommand = drameTia.Droid.Core.MMEditingCommand;
 
     /// <summary>
     /// Receives callbacks from the Java-side recognizer and forwards each one unchanged to the
@@ -64,106 +64,106 @@ namespace drameTia.Droid
         /// the same name. CompareTo returning 0 is the equality test, so every command must be
         /// matched one by one.
         /// </summary>
-        public void ExecutedEditingCommand(Token foo, string p1)
+        public void ExecutedEditingCommand(CoreEditingCommand command, string p1)
         {
             // Adding a new command to the SDK needs a new branch here. An unmatched command
             // reaches no final else, so it is dropped and the listener is never called for it. A
             // null command throws on the first CompareTo before anything is forwarded.
-            if(foo.CompareTo(Token.MmCopySelection) == 0)
+            if(command.CompareTo(CoreEditingCommand.MmCopySelection) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCopySelection, p1);
-            else if(foo.CompareTo(Token.MmCursorBeginDocument) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorBeginDocument) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginDocument, p1);
-            else if(foo.CompareTo(Token.MmCursorBeginParagraph) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorBeginParagraph) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginParagraph, p1);
-            else if(foo.CompareTo(Token.MmCursorBeginSentence) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorBeginSentence) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginSentence, p1);
-            else if(foo.CompareTo(Token.MmCursorBeginTextRegion) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorBeginTextRegion) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginTextRegion, p1);
-            else if(foo.CompareTo(Token.MmCursorEndDocument) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorEndDocument) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndDocument, p1);
-            else if(foo.CompareTo(Token.MmCursorEndParagraph) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorEndParagraph) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndParagraph, p1);
-            else if(foo.CompareTo(Token.MmCursorEndSentence) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorEndSentence) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndSentence, p1);
-            else if(foo.CompareTo(Token.MmCursorEndTextRegion) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCursorEndTextRegion) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndTextRegion, p1);
-            else if(foo.CompareTo(Token.MmCutSelection) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCutSelection) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCutSelection, p1);
-            else if(foo.CompareTo(Token.MmDeleteCurrentParagraph ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeleteCurrentParagraph ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentParagraph, p1);
-            else if(foo.CompareTo(Token.MmDeleteCurrentSentence ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeleteCurrentSentence ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentSentence, p1);
-            else if(foo.CompareTo(Token.MmDeleteNextNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeleteNextNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextNTokens, p1);
-            else if(foo.CompareTo(Token.MmDeleteNextParagraph ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeleteNextParagraph ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextParagraph, p1);
-            else if(foo.CompareTo(Token.MmDeleteNextSentence ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeleteNextSentence ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextSentence, p1);
-            else if(foo.CompareTo(Token.MmDeletePreviousNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeletePreviousNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousNTokens, p1);
-            else if(foo.CompareTo(Token.MmDeletePreviousParagraph ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeletePreviousParagraph ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousParagraph, p1);
-            else if(foo.CompareTo(Token.MmDeletePreviousSentence ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeletePreviousSentence ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousSentence, p1);
-            else if(foo.CompareTo(Token.MmDeleteSelection ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmDeleteSelection ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteSelection, p1);
-            else if(foo.CompareTo(Token.MmNextField ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmNextField ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmNextField, p1);
-            else if(foo.CompareTo(Token.MmPasteSelection ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmPasteSelection ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmPasteSelection, p1);
-            else if(foo.CompareTo(Token.MmPreviousField ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmPreviousField ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmPreviousField, p1);
-            else if(foo.CompareTo(Token.MmScrollCaret ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmScrollCaret ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollCaret, p1);
-            else if(foo.CompareTo(Token.MmScrollDown ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmScrollDown ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollDown, p1);
-            else if(foo.CompareTo(Token.MmScrollUp ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmScrollUp ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollUp, p1);
-            else if(foo.CompareTo(Token.MmSelectAll ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectAll ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectAll, p1);
-            else if(foo.CompareTo(Token.MmSelectCurrentParagraph ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectCurrentParagraph ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentParagraph, p1);
-            else if(foo.CompareTo(Token.MmSelectCurrentSentence ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectCurrentSentence ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentSentence, p1);
-            else if(foo.CompareTo(Token.MmSelectNext ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectNext ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNext, p1);
-            else if(foo.CompareTo(Token.MmSelectNextNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectNextNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextNTokens, p1);
-            else if(foo.CompareTo(Token.MmSelectNextParagraph ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectNextParagraph ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextParagraph, p1);
-            else if(foo.CompareTo(Token.MmSelectNextSentence ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectNextSentence ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextSentence, p1);
-            else if(foo.CompareTo(Token.MmSelectPrev ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectPrev ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPrev, p1);
-            else if(foo.CompareTo(Token.MmSelectPreviousNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectPreviousNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousNTokens, p1);
-            else if(foo.CompareTo(Token.MmSelectPreviousParagraph ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectPreviousParagraph ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousParagraph, p1);
-            else if(foo.CompareTo(Token.MmSelectPreviousSentence ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectPreviousSentence ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousSentence, p1);
-            else if(foo.CompareTo(Token.MmSelectTextRegion ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmSelectTextRegion ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectTextRegion, p1);
-            else if(foo.CompareTo(Token.MmUndo ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmUndo ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUndo, p1);
-            else if(foo.CompareTo(Token.MmUnSelect ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmUnSelect ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUnSelect, p1);
-            else if(foo.CompareTo(Token.MmLowercaseSelection ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmLowercaseSelection ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseSelection, p1);
-            else if(foo.CompareTo(Token.MmLowercaseNextNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmLowercaseNextNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseNextNTokens, p1);
-            else if(foo.CompareTo(Token.MmLowercasePreviousNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmLowercasePreviousNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercasePreviousNTokens, p1);
-            else if(foo.CompareTo(Token.MmUppercaseSelection ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmUppercaseSelection ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseSelection, p1);
-            else if(foo.CompareTo(Token.MmUppercaseNextNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmUppercaseNextNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseNextNTokens, p1);
-            else if(foo.CompareTo(Token.MmUppercasePreviousNTokens ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmUppercasePreviousNTokens ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercasePreviousNTokens, p1);
-            else if(foo.CompareTo(Token.MmToggleCase ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmToggleCase ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmToggleCase, p1);
-            else if(foo.CompareTo(Token.MmCapsOn ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCapsOn ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOn, p1);
-            else if(foo.CompareTo(Token.MmCapsOff ) == 0)
+            else if(command.CompareTo(CoreEditingCommand.MmCapsOff ) == 0)
                 this.mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOff, p1);
         }
 

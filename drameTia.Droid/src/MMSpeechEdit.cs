@@ -46,8 +46,7 @@ namespace drameTia.Droid
 			set {
 				// Each assignment wraps the listener in a fresh adapter and replaces the engine's
 				// delegate, so only the most recently set listener receives events.
-				MMSpeechEditProtocolAdapter adapter = new MMSpeechEditProtocolAdapter(value);
-				drameTia.Droid.Core.MMSpeechEdit.Instance.Delegate =  (drameTia.Droid.Core.IMMSpeechEditProtocol) adapter;
+				drameTia.Droid.Core.MMSpeechEdit.Instance.Delegate = new MMSpeechEditProtocolAdapter(value);
 			}
 		}
 
@@ -130,10 +129,10 @@ namespace drameTia.Droid
 
 		public void AddGrammarWithName(string grammarPath, string grammarName, IMMHelp helpObject)
 		{
-			// The interface is cast through object to the concrete wrapper, so only MMHelp
+			// The interface is cast to the concrete wrapper, so only MMHelp
 			// instances are accepted; any other implementation throws InvalidCastException, and a
 			// null help object throws on the field access.
-			MMHelp help = (MMHelp)(object)helpObject;
+			MMHelp help = (MMHelp)helpObject;
 			drameTia.Droid.Core.MMSpeechEdit.Instance.AddGrammarWithName(grammarPath, grammarName, help.mHelp);
 		}
 
@@ -141,7 +140,7 @@ namespace drameTia.Droid
 
 			// Only MMAuthor instances can be passed here and to the other author-taking methods;
 			// the engine receives the wrapped native author.
-			MMAuthor a1 = (MMAuthor)(object)a;
+			MMAuthor a1 = (MMAuthor)a;
 			drameTia.Droid.Core.MMSpeechEdit.Instance.CancelAllRecognizerDownloads(a1.mAuthor);
 		}
 
@@ -150,13 +149,13 @@ namespace drameTia.Droid
 		{
 			// Wrapped as in SetEditor: the engine takes the core editor access interface.
 			MMEditorAccessAdapter ea = new MMEditorAccessAdapter(editor);
-			MMServerConnection sc = (MMServerConnection)(object)serverConnection;
+			MMServerConnection sc = (MMServerConnection)serverConnection;
 			drameTia.Droid.Core.MMSpeechEdit.Instance.Configure(ea, sc.mServerConnection);
 		}
 
 		public void Configure(IMMServerConnection serverConnection)
 		{
-			MMServerConnection sc = (MMServerConnection)(object)serverConnection;
+			MMServerConnection sc = (MMServerConnection)serverConnection;
 			drameTia.Droid.Core.MMSpeechEdit.Instance.Configure(sc.mServerConnection);
 		}
 
@@ -182,9 +181,8 @@ namespace drameTia.Droid
 		/// </summary>
 		public void NewNativeControl(MMToolbar sender)
 		{
-			MMToolbarAdapterInverse ai = (MMToolbarAdapterInverse)(object)sender.ToolbarAdapter;
-			drameTia.Droid.Core.MMToolbar mtb = ai.NativeToolbar;
-			drameTia.Droid.Core.MMSpeechEdit.Instance.ConnectToolbar(mtb);
+			MMToolbarAdapterInverse toolbarAdapter = (MMToolbarAdapterInverse)sender.ToolbarAdapter;
+			drameTia.Droid.Core.MMSpeechEdit.Instance.ConnectToolbar(toolbarAdapter.NativeToolbar);
 			// Clearing the listener stops a later renderer OnElementChanged from connecting the
 			// same toolbar to the engine a second time.
 			sender.Listener = null;
@@ -219,7 +217,7 @@ namespace drameTia.Droid
 
 		public void DownloadRecognizer(string ModelName, IMMAuthor author)
 		{
-			MMAuthor a1 = (MMAuthor)(object)author;
+			MMAuthor a1 = (MMAuthor)author;
 			drameTia.Droid.Core.MMSpeechEdit.Instance.DownloadRecognizer(ModelName, a1.mAuthor);
 		}
 
@@ -250,7 +248,7 @@ namespace drameTia.Droid
 
 		public float GetRecognizerDownloadProgress(string modelName, IMMAuthor author)
 		{
-			MMAuthor a1 = (MMAuthor)(object)author;
+			MMAuthor a1 = (MMAuthor)author;
 			return drameTia.Droid.Core.MMSpeechEdit.Instance.GetRecognizerDownloadProgress(modelName, a1.mAuthor);
 		}
 
@@ -267,13 +265,13 @@ namespace drameTia.Droid
 
 		public bool IsDownloadingRecognizer(string modelName, IMMAuthor author)
 		{
-			MMAuthor a1 = (MMAuthor)(object)author;
+			MMAuthor a1 = (MMAuthor)author;
 			return drameTia.Droid.Core.MMSpeechEdit.Instance.IsDownloadingRecognizer(modelName, a1.mAuthor);
 		}
 
 		public bool IsRecognizerDownloaded(string modelName, IMMAuthor author)
 		{
-			MMAuthor a1 = (MMAuthor)(object)author;
+			MMAuthor a1 = (MMAuthor)author;
 			return drameTia.Droid.Core.MMSpeechEdit.Instance.IsRecognizerDownloaded(modelName, a1.mAuthor);
 		}
 
@@ -284,13 +282,13 @@ namespace drameTia.Droid
 
 		public void PrepareForAuthor(IMMAuthor author, string domain, bool useShortPhones)
 		{
-			MMAuthor a1 = (MMAuthor)(object)author;
+			MMAuthor a1 = (MMAuthor)author;
 			drameTia.Droid.Core.MMSpeechEdit.Instance.PrepareForAuthor(a1.mAuthor, domain, useShortPhones);
 		}
 
 		public void PrepareForAuthor(IMMAuthor a, string domain, MMRecognizerConnectionType connectionType)
 		{
-			MMAuthor a1 = (MMAuthor)(object)a;
+			MMAuthor a1 = (MMAuthor)a;
 			// RemoteOnly is the fallback for any shared enum value that the switch below does not
 			// list.
 			drameTia.Droid.Core.MMRecognizerConnectionType con = drameTia.Droid.Core.MMRecognizerConnectionType.RemoteOnly;
@@ -315,7 +313,7 @@ namespace drameTia.Droid
 
 		public void PrepareForAuthor(IMMAuthor a, string applicationIdentifer, string domain, MMRecognizerConnectionType connectionType)
 		{
-			MMAuthor a1 = (MMAuthor)(object)a;
+			MMAuthor a1 = (MMAuthor)a;
 			// RemoteOnly is again the fallback for unlisted values; this switch must be kept in
 			// step with the one in the overload above.
 			drameTia.Droid.Core.MMRecognizerConnectionType con = drameTia.Droid.Core.MMRecognizerConnectionType.RemoteOnly;
@@ -362,15 +360,12 @@ namespace drameTia.Droid
 		{
 			// Each shared editor is wrapped in its own adapter, and the order of the array is
 			// kept. An empty array passes an empty array to the engine.
-			MMEditorAccessAdapter[] e = new MMEditorAccessAdapter[editors.Length];
+			MMEditorAccessAdapter[] adapters = new MMEditorAccessAdapter[editors.Length];
 			for(int i = 0; i < editors.Length;i++){
-				e[i] = new MMEditorAccessAdapter(editors[i]);
+				adapters[i] = new MMEditorAccessAdapter(editors[i]);
 			}
-			drameTia.Droid.Core.MMSpeechEdit mse = drameTia.Droid.Core.MMSpeechEdit.Instance;
-			// The cast works because array covariance applies when MMEditorAccessAdapter
-			// implements the engine's IMMEditorAccess.
-			drameTia.Droid.Core.IMMEditorAccess[] adapter = (drameTia.Droid.Core.IMMEditorAccess[])e;
-			mse.SetEditors(adapter);
+			// Array covariance passes the adapters as the engine's IMMEditorAccess[].
+			drameTia.Droid.Core.MMSpeechEdit.Instance.SetEditors(adapters);
 		}
 
 		public void SetSendOnlyCompleteDicatation(bool complete)

@@ -37,198 +37,198 @@ namespace drameTia.Droid
 		/// against each value in turn. A command that is not listed here is dropped without
 		/// notifying the listener, so every new engine command needs its own branch.
 		/// </summary>
-		public void ExecutedEditingCommand(drameTia.Droid.Core.MMEditingCommand foo, string fieldID)
+		public void ExecutedEditingCommand(drameTia.Droid.Core.MMEditingCommand command, string fieldID)
 		{
-			if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCopySelection) == 0)
+			if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCopySelection) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCopySelection, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginDocument) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginDocument) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginDocument, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginTextRegion) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorBeginTextRegion) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorBeginTextRegion, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndDocument) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndDocument) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndDocument, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndTextRegion) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCursorEndTextRegion) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCursorEndTextRegion, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCutSelection) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCutSelection) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCutSelection, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteCurrentParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteCurrentParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteCurrentSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteCurrentSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteCurrentSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextNTokens, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteNextSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteNextSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousNTokens, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeletePreviousSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeletePreviousSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteSelection) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmDeleteSelection) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmDeleteSelection, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmNextField) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmNextField) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmNextField, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmPasteSelection) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmPasteSelection) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmPasteSelection, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmPreviousField) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmPreviousField) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmPreviousField, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollCaret) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollCaret) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollCaret, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollDown) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollDown) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollDown, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollUp) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmScrollUp) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmScrollUp, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectAll) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectAll) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectAll, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectCurrentParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectCurrentParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectCurrentSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectCurrentSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectCurrentSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNext) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNext) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNext, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextNTokens, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectNextSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectNextSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPrev) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPrev) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPrev, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousNTokens, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousParagraph) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousParagraph) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousParagraph, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousSentence) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectPreviousSentence) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectPreviousSentence, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectTextRegion) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmSelectTextRegion) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmSelectTextRegion, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUndo) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUndo) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmUndo, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUnSelect) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUnSelect) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmUnSelect, fieldID);
 			}
 			//"lowercase" commands
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercaseSelection) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercaseSelection) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseSelection, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercaseNextNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercaseNextNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercaseNextNTokens, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercasePreviousNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmLowercasePreviousNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmLowercasePreviousNTokens, fieldID);
 			}
 			//"uppercase" commands
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercaseSelection) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercaseSelection) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseSelection, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercaseNextNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercaseNextNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercaseNextNTokens, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercasePreviousNTokens) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmUppercasePreviousNTokens) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmUppercasePreviousNTokens, fieldID);
 			} 
-			else if(foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmToggleCase) == 0){
+			else if(command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmToggleCase) == 0){
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmToggleCase, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCapsOn) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCapsOn) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOn, fieldID);
 			}
-			else if (foo.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCapsOff) == 0)
+			else if (command.CompareTo(drameTia.Droid.Core.MMEditingCommand.MmCapsOff) == 0)
 			{
 				mListener.ExecutedEditingCommand(MMEditingCommand.mmCapsOff, fieldID);
 			}

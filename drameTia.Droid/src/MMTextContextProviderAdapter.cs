@@ -41,12 +41,12 @@ namespace drameTia.Droid
 		/// Text-change listeners are neither stored nor forwarded, so an ITextWatcher registered
 		/// here is never called.
 		/// </summary>
-		public void AddTextChangeListener(ITextWatcher water)
+		public void AddTextChangeListener(ITextWatcher watcher)
 		{
 			
 		}
 
-		public void RemoveTextChangeListener(ITextWatcher water)
+		public void RemoveTextChangeListener(ITextWatcher watcher)
 		{
 			
 		}

@@ -23,7 +23,7 @@ namespace drameTia.Droid
 		protected override void OnElementChanged(ElementChangedEventArgs<MMToolbar> e)
 		{
 			base.OnElementChanged(e);
-			var li = (Android.Views.LayoutInflater)Context.GetSystemService("layout_inflater");
+			var inflater = (Android.Views.LayoutInflater)Context.GetSystemService(Android.Content.Context.LayoutInflaterService);
 
 
 			// The native view is inflated only on the first element change; later element changes
@@ -31,9 +31,9 @@ namespace drameTia.Droid
 			if (Control == null)
 			{
 				
-				drameTia.Droid.Core.MMToolbar vi = (drameTia.Droid.Core.MMToolbar)li.Inflate(Resource.Layout.mm_tool_bar, null, false);
+				drameTia.Droid.Core.MMToolbar nativeToolbar = (drameTia.Droid.Core.MMToolbar)inflater.Inflate(Resource.Layout.mm_tool_bar, null, false);
 
-				SetNativeControl(vi);
+				SetNativeControl(nativeToolbar);
 			}
 
 			if (e.NewElement != null)
@@ -41,7 +41,7 @@ namespace drameTia.Droid
 				var tb = e.NewElement;
 				// Wraps the native control for shared code. If MMSpeechEdit.ConnectToolbar ran
 				// before this point, the listener it left behind is now notified.
-				tb.ToolbarAdapter = (IMMToolbar)new MMToolbarAdapterInverse(Control);
+				tb.ToolbarAdapter = new MMToolbarAdapterInverse(Control);
 				if(tb.Listener != null){
 					tb.Listener.NewNativeControl(tb);
 				}
@@ -56,7 +56,7 @@ namespace drameTia.Droid
 	/// </summary>
 	public class MMToolbarAdapterInverse : IMMToolbar
 	{
-		private drameTia.Droid.Core.MMToolbar ntb;
+		private drameTia.Droid.Core.MMToolbar nativeToolbar;
 
 
 		public MMToolbarAdapterInverse(){
@@ -69,44 +69,44 @@ namespace drameTia.Droid
 
 		public bool MiniMode{
 			get {
-				return ntb.MiniMode;
+				return nativeToolbar.MiniMode;
 			}
 			set {
-				ntb.MiniMode = value;
+				nativeToolbar.MiniMode = value;
 			}
 		}
 
 		public bool MiniShowsLeft {
 			get {
-				return ntb.MiniShowsLeft;
+				return nativeToolbar.MiniShowsLeft;
 			}
 			set {
-				ntb.MiniShowsLeft = value;
+				nativeToolbar.MiniShowsLeft = value;
 			}
 		}
 
 		public bool ShowPredictiveTyping {
 			get {
-				return ntb.ShowPredictiveTyping;
+				return nativeToolbar.ShowPredictiveTyping;
 			}
 			set {
-				ntb.ShowPredictiveTyping = value;
+				nativeToolbar.ShowPredictiveTyping = value;
 			}
 		}
 			
 
 		public void NewPrediction(string[] words)
 		{
-			ntb.NewPrediction(words);
+			nativeToolbar.NewPrediction(words);
 		}
 			
 
 		public drameTia.Droid.Core.MMToolbar NativeToolbar{
 			get {
-				return ntb;
+				return nativeToolbar;
 			}
 			set {
-				ntb = value;
+				nativeToolbar = value;
 			}
 		}
 
@@ -114,13 +114,11 @@ namespace drameTia.Droid
 			get {
 				// This getter only works when the delegate was set through this adapter; otherwise
 				// the cast fails, or throws on null.
-				MMToolbarProtocolAdapter PHDA = (MMToolbarProtocolAdapter)(object)ntb.Delegate;
-				return PHDA.mListener;
+				return ((MMToolbarProtocolAdapter)nativeToolbar.Delegate).mListener;
 			}
 			set {
 
-				MMToolbarProtocolAdapter PHDA = new MMToolbarProtocolAdapter(value);
-				ntb.Delegate = PHDA;
+				nativeToolbar.Delegate = new MMToolbarProtocolAdapter(value);
 			}
 		}
 	}

@@ -61,10 +61,10 @@ namespace drameTia.Droid.Assistant
                 var javaMap = Core.MMAssistant.Instance.NlpRequestParameters as Java.Lang.Object;
                 var returnValue = new Dictionary<string, string>();
                 // DoNotRegister leaves the Java map owned by the core.
-                var castObj = new Android.Runtime.JavaDictionary<string, string>(javaMap.Handle,
+                var javaDictionary = new Android.Runtime.JavaDictionary<string, string>(javaMap.Handle,
                                             Android.Runtime.JniHandleOwnership.DoNotRegister);
 
-                foreach (var item in castObj)
+                foreach (var item in javaDictionary)
                 {
                     // Add throws on a duplicate key; a null core map throws earlier at Handle.
                     returnValue.Add(item.Key, item.Value);
@@ -89,10 +89,10 @@ namespace drameTia.Droid.Assistant
             get{
                 var javaMap = Core.MMAssistant.Instance.NlpSessionParameters as Java.Lang.Object;
                 var returnValue = new Dictionary<string, string>();
-                var castObj = new Android.Runtime.JavaDictionary<string, string>(javaMap.Handle,
+                var javaDictionary = new Android.Runtime.JavaDictionary<string, string>(javaMap.Handle,
                                             Android.Runtime.JniHandleOwnership.DoNotRegister);
 
-                foreach (var item in castObj)
+                foreach (var item in javaDictionary)
                 {
                     returnValue.Add(item.Key, item.Value);
                 }
