@@ -70,11 +70,6 @@ namespace CyvaBex.Droid
 			return base.OnDoubleTap(e);
 		}
 
-		public override bool OnDoubleTapEvent(MotionEvent e)
-		{
-			return base.OnDoubleTapEvent(e);
-		}
-
 		public override void OnLongPress(MotionEvent e)
 		{
 			var handler = LongPress;
