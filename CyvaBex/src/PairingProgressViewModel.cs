@@ -507,9 +507,10 @@ namespace CyvaBex
 			{
 				_drameTia.LogMessage ("pairing: pin is 6 digits");
 				realPIN = PIN.Substring (0, 4);
-				// Throws FormatException on non-digit characters; this line is outside the try
-				// below.
-				serverIndex = int.Parse (PIN.Substring (4, 2));
+				// A code that is no number is taken as index -1, which has no relay server, so it
+				// is reported as a wrong PIN below.
+				if (!int.TryParse (PIN.Substring (4, 2), out serverIndex))
+					serverIndex = -1;
 				_drameTia.LogMessage ("pairing: serverIndex: " + serverIndex.ToString ());
 			}
 			try{

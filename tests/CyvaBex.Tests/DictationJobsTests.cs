@@ -36,6 +36,10 @@ namespace CyvaBex.Tests
             Assert.Contains("MMAudioProducer#1: disconnect()", app.After("back"));
             Assert.Equal("screen: [Navigate up] | Setup | Finish | Enter code", app.ScreenAfter("back"));
             Assert.DoesNotContain("[desktop] registered", app.Output);
+
+            // A server code that is no number is a wrong PIN too.
+            app = new AppRun().Run("tap Get connected to FD Mobile", "tap Continue", "type 12341-", "tap Finish", "wait 1000");
+            Assert.Equal("screen: Error | Incorrect PIN | Ok", app.ScreenAfter("wait 1000"));
         }
 
         [Fact]
