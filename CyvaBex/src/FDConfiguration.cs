@@ -103,7 +103,7 @@ namespace CyvaBex
 			string userkey = UserKeyFromKey(key);
 
 			AppSettings.AddOrUpdateValue(userkey, value);
-			if (AppSettings.Contains(key)) {
+			if (userkey != key && AppSettings.Contains(key)) {
 				AppSettings.Remove(key);
 			}
 
@@ -127,7 +127,7 @@ namespace CyvaBex
 			string userkey = UserKeyFromKey(key);
 
 			AppSettings.AddOrUpdateValue(userkey, value);
-			if (AppSettings.Contains(key)) {
+			if (userkey != key && AppSettings.Contains(key)) {
 				AppSettings.Remove(key);
 			}
 
