@@ -409,7 +409,14 @@ namespace CyvaBex.ViewModels
                             // A changed account needs a full disconnect and reconnect so the new
                             // selected GUID is used by ServerConfig.
                             MMFluencyDirectConnector.Current.Disconnect(false);
-                            MMFluencyDirectConnector.Current.ConnectWithConfiguration(FDConfiguration.Current.ServerConfig).Wait(300);
+                            try
+                            {
+                                MMFluencyDirectConnector.Current.ConnectWithConfiguration(FDConfiguration.Current.ServerConfig).Wait(300);
+                            }
+                            catch (Exception ex)
+                            {
+                                _drameTia.LogMessage("RecordingViewModel " + ex.Message);
+                            }
                             updateUIElements();
                         }
                     }
@@ -762,7 +769,7 @@ namespace CyvaBex.ViewModels
         /// </summary>
         private void OnMicPermissonTimerFired(object sender, EventArgs e)
         {
-            System.Threading.Tasks.Task.Run(() =>
+            Device.BeginInvokeOnMainThread(() =>
             {
                 if (_hardwareHelper.HasMicrophonePermission != true)
                     return;
