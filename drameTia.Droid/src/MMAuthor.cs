@@ -163,9 +163,6 @@ namespace drameTia.Droid
             try
             {
                 mAuthor.ResetPassword(newPassword, new MMPasswordChangeCallbackAdapter(success, failure));
-                // Runs as soon as the core call returns without throwing, separate from whatever
-                // the adapter passed in reports later, so success can be signalled more than once.
-                success();
             }
             catch (Exception ex)
             {
